@@ -1,0 +1,10 @@
+using Alnovio.VisualClassLibrary.Common;
+using System.Windows.Forms;
+
+namespace Alnovio.VisualClassLibrary
+{
+    /// <summary>
+    /// Chooses what a combo shows: the key, the value, or both.
+    /// </summary>
+    public enum displayMember { key, Value, ValueKey }
+}
