@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Alnovio
+namespace Sofia
 {
 	partial class Asistente
 	{
@@ -40,7 +40,7 @@ namespace Alnovio
 			this.btSiguiente = new System.Windows.Forms.Button();
 			this.btAtras = new System.Windows.Forms.Button();
 			this.panelContenedor = new System.Windows.Forms.ContainerControl();
-			this.linea1 = new Alnovio.Linea();
+			this.linea1 = new Sofia.Linea();
 			this.panelInferior.SuspendLayout();
 			this.panelInfIzq.SuspendLayout();
 			this.panelInfDerch.SuspendLayout();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Alnovio
+namespace Sofia
 {
 	public partial class Asistente : UserControl
 	{

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Alnovio
+namespace Sofia
 {
     /// <summary>
     /// Argumentos de evento para el control Asistente

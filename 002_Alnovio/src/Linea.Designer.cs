@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace Alnovio
+namespace Sofia
 {
 	partial class Linea
 	{

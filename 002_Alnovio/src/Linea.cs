@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace Alnovio
+namespace Sofia
 {
 	public partial class Linea : UserControl
 	{

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 
-namespace Alnovio
+namespace Sofia
 {
     [Serializable]
     public class PanelsContainer

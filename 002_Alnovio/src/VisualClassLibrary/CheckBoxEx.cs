@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Alnovio.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary.Common;
 using System.ComponentModel;
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {
     public class CheckBoxEx : CheckBox, IXmlParse, IXMLOrder
     {

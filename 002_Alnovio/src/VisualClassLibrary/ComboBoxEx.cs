@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Alnovio.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary.Common;
 using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Drawing;
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {    
     /// <summary>
     /// Clase para almacenar los valores del combo, en modo DataSource

@@ -5,7 +5,7 @@ using System.Linq;
 using System.ComponentModel;
 
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {
     public class ComboBoxColumnEx : DataGridViewColumn
     {

@@ -8,7 +8,7 @@ using System.Text;
 using System.Xml;
 using System.Windows.Forms;
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {
     /// <summary>
     /// Reads a packed archive whose text header maps upper-cased file names to "pos,size" pairs,

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Alnovio.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary.Common;
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {
     /// <summary>
     /// Radio button whose group's checked Value is read and written as one XML value through

@@ -1,7 +1,7 @@
-using Alnovio.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary.Common;
 using System.Windows.Forms;
 
-namespace Alnovio.VisualClassLibrary
+namespace Sofia.VisualClassLibrary
 {
     /// <summary>
     /// Chooses what a combo shows: the key, the value, or both.

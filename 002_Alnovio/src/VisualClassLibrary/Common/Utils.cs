@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace Alnovio.VisualClassLibrary.Common
+namespace Sofia.VisualClassLibrary.Common
 {
     public class Utils
     {

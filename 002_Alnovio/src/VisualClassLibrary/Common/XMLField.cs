@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Alnovio.VisualClassLibrary.Common
+namespace Sofia.VisualClassLibrary.Common
 {
     public enum DataType : int { TString, TNumeric }
 
