@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Alnovio.VisualClassLibrary;
+using Sofia.VisualClassLibrary;
+using Sofia.VisualClassLibrary.Common;
 
-namespace Alnovio
+namespace Sofia
 {
-    public partial class CertificadoPag : UserControl, IAlnovioConsitente
+    public partial class CertificadoPag : UserControl, ISofiaConsitente
     {
         /// <summary>
         /// Indices 1 and 2 both map to 230. Any other index, including -1 when nothing is selected,

@@ -1,10 +1,10 @@
 using System;
-using Alnovio.VisualClassLibrary.Common;
-using Alnovio.VisualClassLibrary;
+using Sofia.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary;
 using System.Windows.Forms;
 using System.Web;
 
-namespace Alnovio
+namespace Sofia
 {
     public partial class FormCalculos : Form
     {

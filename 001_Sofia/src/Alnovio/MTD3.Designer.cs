@@ -1,4 +1,4 @@
-namespace Alnovio
+namespace Sofia
 {
     partial class MTD3
     {
@@ -30,37 +30,37 @@ namespace Alnovio
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MTD3));
             this.GBPuntosProteccion = new System.Windows.Forms.GroupBox();
-            this.edMarcaModelo = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.edMarcaModelo = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label11 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
-            this.CbUbica = new Alnovio.VisualClassLibrary.ComboBoxEx();
+            this.CbUbica = new Sofia.VisualClassLibrary.ComboBoxEx();
             this.label9 = new System.Windows.Forms.Label();
-            this.linea3 = new Alnovio.Linea();
-            this.cbFusibleMtd3 = new Alnovio.VisualClassLibrary.ComboBoxEx();
+            this.linea3 = new Sofia.Linea();
+            this.cbFusibleMtd3 = new Sofia.VisualClassLibrary.ComboBoxEx();
             this.label8 = new System.Windows.Forms.Label();
-            this.CBPolosMan = new Alnovio.VisualClassLibrary.ComboBoxEx();
+            this.CBPolosMan = new Sofia.VisualClassLibrary.ComboBoxEx();
             this.label7 = new System.Windows.Forms.Label();
             this.lab = new System.Windows.Forms.Label();
-            this.CbPoderCorte = new Alnovio.VisualClassLibrary.ComboBoxEx();
-            this.CbLugar = new Alnovio.VisualClassLibrary.ComboBoxEx();
+            this.CbPoderCorte = new Sofia.VisualClassLibrary.ComboBoxEx();
+            this.CbLugar = new Sofia.VisualClassLibrary.ComboBoxEx();
             this.lLugar = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.EdNContadores = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.EdNContadores = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label5 = new System.Windows.Forms.Label();
-            this.EdPlantas = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.EdPlantas = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label4 = new System.Windows.Forms.Label();
-            this.linea2 = new Alnovio.Linea();
-            this.May43 = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.linea2 = new Sofia.Linea();
+            this.May43 = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label3 = new System.Windows.Forms.Label();
-            this.Entre15y43 = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.Entre15y43 = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label2 = new System.Windows.Forms.Label();
-            this.Mem15kw = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.Mem15kw = new Sofia.VisualClassLibrary.TextBoxEx();
             this.label1 = new System.Windows.Forms.Label();
             this.label54 = new System.Windows.Forms.Label();
-            this.linea1 = new Alnovio.Linea();
-            this.Monofasicos = new Alnovio.VisualClassLibrary.TextBoxEx();
+            this.linea1 = new Sofia.Linea();
+            this.Monofasicos = new Sofia.VisualClassLibrary.TextBoxEx();
             this.Monofa = new System.Windows.Forms.Label();
-            this.helpButtom1 = new Alnovio.HelpButtom();
+            this.helpButtom1 = new Sofia.HelpButtom();
             this.GBPuntosProteccion.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -107,7 +107,7 @@ namespace Alnovio
             // 
             // edMarcaModelo
             // 
-            this.edMarcaModelo.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtString;
+            this.edMarcaModelo.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtString;
             this.edMarcaModelo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.edMarcaModelo.Location = new System.Drawing.Point(166, 316);
             this.edMarcaModelo.Name = "edMarcaModelo";
@@ -137,8 +137,8 @@ namespace Alnovio
             // 
             // CbUbica
             // 
-            this.CbUbica.DisplayFieldDropped = Alnovio.VisualClassLibrary.displayMember.Text;
-            this.CbUbica.DisplayFieldTextBox = Alnovio.VisualClassLibrary.displayMember.Text;
+            this.CbUbica.DisplayFieldDropped = Sofia.VisualClassLibrary.displayMember.Text;
+            this.CbUbica.DisplayFieldTextBox = Sofia.VisualClassLibrary.displayMember.Text;
             this.CbUbica.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.CbUbica.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CbUbica.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -180,8 +180,8 @@ namespace Alnovio
             // 
             // cbFusibleMtd3
             // 
-            this.cbFusibleMtd3.DisplayFieldDropped = Alnovio.VisualClassLibrary.displayMember.datacontent;
-            this.cbFusibleMtd3.DisplayFieldTextBox = Alnovio.VisualClassLibrary.displayMember.datacontent;
+            this.cbFusibleMtd3.DisplayFieldDropped = Sofia.VisualClassLibrary.displayMember.datacontent;
+            this.cbFusibleMtd3.DisplayFieldTextBox = Sofia.VisualClassLibrary.displayMember.datacontent;
             this.cbFusibleMtd3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.cbFusibleMtd3.FormattingEnabled = true;
             this.cbFusibleMtd3.Items.AddRange(new object[] {
@@ -208,8 +208,8 @@ namespace Alnovio
             // 
             // CBPolosMan
             // 
-            this.CBPolosMan.DisplayFieldDropped = Alnovio.VisualClassLibrary.displayMember.datacontent;
-            this.CBPolosMan.DisplayFieldTextBox = Alnovio.VisualClassLibrary.displayMember.datacontent;
+            this.CBPolosMan.DisplayFieldDropped = Sofia.VisualClassLibrary.displayMember.datacontent;
+            this.CBPolosMan.DisplayFieldTextBox = Sofia.VisualClassLibrary.displayMember.datacontent;
             this.CBPolosMan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CBPolosMan.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.CBPolosMan.FormattingEnabled = true;
@@ -246,8 +246,8 @@ namespace Alnovio
             // 
             // CbPoderCorte
             // 
-            this.CbPoderCorte.DisplayFieldDropped = Alnovio.VisualClassLibrary.displayMember.datacontent;
-            this.CbPoderCorte.DisplayFieldTextBox = Alnovio.VisualClassLibrary.displayMember.datacontent;
+            this.CbPoderCorte.DisplayFieldDropped = Sofia.VisualClassLibrary.displayMember.datacontent;
+            this.CbPoderCorte.DisplayFieldTextBox = Sofia.VisualClassLibrary.displayMember.datacontent;
             this.CbPoderCorte.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CbPoderCorte.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.CbPoderCorte.FormattingEnabled = true;
@@ -267,8 +267,8 @@ namespace Alnovio
             // 
             // CbLugar
             // 
-            this.CbLugar.DisplayFieldDropped = Alnovio.VisualClassLibrary.displayMember.Text;
-            this.CbLugar.DisplayFieldTextBox = Alnovio.VisualClassLibrary.displayMember.Text;
+            this.CbLugar.DisplayFieldDropped = Sofia.VisualClassLibrary.displayMember.Text;
+            this.CbLugar.DisplayFieldTextBox = Sofia.VisualClassLibrary.displayMember.Text;
             this.CbLugar.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.CbLugar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CbLugar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -310,7 +310,7 @@ namespace Alnovio
             // 
             // EdNContadores
             // 
-            this.EdNContadores.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtString;
+            this.EdNContadores.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtString;
             this.EdNContadores.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.EdNContadores.Location = new System.Drawing.Point(360, 156);
             this.EdNContadores.Name = "EdNContadores";
@@ -330,7 +330,7 @@ namespace Alnovio
             // 
             // EdPlantas
             // 
-            this.EdPlantas.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtString;
+            this.EdPlantas.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtString;
             this.EdPlantas.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.EdPlantas.Location = new System.Drawing.Point(101, 155);
             this.EdPlantas.Name = "EdPlantas";
@@ -360,7 +360,7 @@ namespace Alnovio
             // 
             // May43
             // 
-            this.May43.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtInt;
+            this.May43.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtInt;
             this.May43.Location = new System.Drawing.Point(564, 66);
             this.May43.Name = "May43";
             this.May43.Size = new System.Drawing.Size(40, 20);
@@ -379,7 +379,7 @@ namespace Alnovio
             // 
             // Entre15y43
             // 
-            this.Entre15y43.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtInt;
+            this.Entre15y43.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtInt;
             this.Entre15y43.Location = new System.Drawing.Point(420, 66);
             this.Entre15y43.Name = "Entre15y43";
             this.Entre15y43.Size = new System.Drawing.Size(40, 20);
@@ -398,7 +398,7 @@ namespace Alnovio
             // 
             // Mem15kw
             // 
-            this.Mem15kw.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtInt;
+            this.Mem15kw.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtInt;
             this.Mem15kw.Location = new System.Drawing.Point(223, 66);
             this.Mem15kw.Name = "Mem15kw";
             this.Mem15kw.Size = new System.Drawing.Size(40, 20);
@@ -437,7 +437,7 @@ namespace Alnovio
             // 
             // Monofasicos
             // 
-            this.Monofasicos.FieldType = Alnovio.VisualClassLibrary.Common.DataType.dtInt;
+            this.Monofasicos.FieldType = Sofia.VisualClassLibrary.Common.DataType.dtInt;
             this.Monofasicos.Location = new System.Drawing.Point(101, 66);
             this.Monofasicos.Name = "Monofasicos";
             this.Monofasicos.Size = new System.Drawing.Size(40, 20);

@@ -1,15 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VisualClassLibrary;
-using Alnovio.VisualClassLibrary;
+using Sofia.VisualClassLibrary;
 using System.Xml;
-using Alnovio.VisualClassLibrary.Common;
+using Sofia.VisualClassLibrary.Common;
 
 
-namespace Alnovio
+namespace Sofia
 {
-    public partial class MTD3 : UserControl, IAlnovioConsitente
+    public partial class MTD3 : UserControl, ISofiaConsitente
     {
 
         private CertificadoBase CertificadoActual = null;
@@ -35,7 +34,7 @@ namespace Alnovio
         {
 
         }
-        #region IAlnovioConsitente Members
+        #region ISofiaConsitente Members
 
         public void SaveData()
         {
@@ -174,7 +173,7 @@ namespace Alnovio
                 {
                     bool Trif = CertificadoActual.Calculos.Trifasico(TipoConexion);
                     int NSum = nSuministros.ToIntDef(0);
-                    double Pot = Alnovio.VisualClassLibrary.Common.Utils.ConvertToDouble(Potencia, 0.0);
+                    double Pot = Sofia.VisualClassLibrary.Common.Utils.ConvertToDouble(Potencia, 0.0);
                     // For example, rows (single-phase, 3 supplies), (three-phase 10 kW, 2) and
                     // (three-phase 30 kW, 1) give Monofasicos 3, Mem15kw 2, Entre15y43 1, and an
                     // empty May43.

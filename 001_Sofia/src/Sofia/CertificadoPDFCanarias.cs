@@ -486,7 +486,7 @@ namespace Sofia
                                     {
                                         Diferencial = FilaEsquema.SelectSingleNode("Col_27").InnerText,
                                         Nombre = FilaEsquema.SelectSingleNode("Col_1").InnerText,
-                                        Seccion = (CalculosSofia.Trifasico(FilaEsquema.SelectSingleNode("Col_3").InnerText) ? "4x" : "2x") + FilaEsquema.SelectSingleNode("Col_4").InnerText,
+                                        Seccion = (Certificado.Calculos.Trifasico(FilaEsquema.SelectSingleNode("Col_3").InnerText) ? "4x" : "2x") + FilaEsquema.SelectSingleNode("Col_4").InnerText,
                                         PIA = FilaEsquema.SelectSingleNode("Col_12").InnerText,
                                         Diametro = FilaEsquema.SelectSingleNode("Col_18").InnerText,
                                         Tipo = FilaEsquema.SelectSingleNode("Col_7").InnerText,
@@ -523,7 +523,7 @@ FilaEsquema.SelectSingleNode("Col_4").InnerText != null
                                                {
                                                    Diferencial = FilaEsquema.SelectSingleNode("Col_27").InnerText,
                                                    Nombre = FilaEsquema.SelectSingleNode("Col_1").InnerText,
-                                                   Seccion = (CalculosSofia.Trifasico(FilaEsquema.SelectSingleNode("Col_3").InnerText) ? "4x" : "2x") + FilaEsquema.SelectSingleNode("Col_4").InnerText,
+                                                   Seccion = (Certificado.Calculos.Trifasico(FilaEsquema.SelectSingleNode("Col_3").InnerText) ? "4x" : "2x") + FilaEsquema.SelectSingleNode("Col_4").InnerText,
                                                    PIA = FilaEsquema.SelectSingleNode("Col_12").InnerText,
                                                    Diametro = FilaEsquema.SelectSingleNode("Col_18").InnerText,
                                                    Potencia = FilaEsquema.SelectSingleNode("Col_5").InnerText,

@@ -5,7 +5,6 @@ using iTextSharp.text;
 using System.Xml;
 using System.Windows.Forms;
 using Sofia.VisualClassLibrary.Common;
-using TinyBlok.Code;
 
 namespace Sofia
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Sofia.VisualClassLibrary;
 using Sofia.VisualClassLibrary.Common;
-using Sofia.Binarios;
 
 namespace Sofia
 {

@@ -423,7 +423,6 @@ namespace Sofia
 
         private void ComprobarValor()
         {
-            CbSeccIntalada.TextChanged -= new EventHandler(CbSeccIntalada_TextChanged);
             if (segComprobarValor)
             {
                 return;
@@ -668,8 +667,9 @@ namespace Sofia
             EdContaAnda.Visible = presentacion;
             label128.Visible = presentacion;
             EdInteAnd.Visible = presentacion;
-            panelRedEquiponencialCanarias.Visible = CertificadoActual.AccesoCertificado.PresentacionCertificado() == CertificadoBase.LugarCertificado.Canarias;
-            panelSuministroCanarias.Visible = CertificadoActual.AccesoCertificado.PresentacionCertificado() == CertificadoBase.LugarCertificado.Canarias;
+            var canarias = CertificadoActual != null && CertificadoActual.AccesoCertificado.PresentacionCertificado() == CertificadoBase.LugarCertificado.Canarias;
+            panelRedEquiponencialCanarias.Visible = canarias;
+            panelSuministroCanarias.Visible = canarias;
             if (!presentacion)
             {
                 labTipoLocal.Visible = false;

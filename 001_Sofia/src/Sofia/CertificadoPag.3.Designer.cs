@@ -7,7 +7,6 @@ namespace Sofia
 	using System.Windows.Forms;
 	using Sofia.VisualClassLibrary;
 	using Sofia.VisualClassLibrary.Common;
-	using Sofia.VisualClassLibrary.Visual;
 
 	public partial class CertificadoPag {
 		// Methods

@@ -295,7 +295,7 @@ namespace Sofia
         {
             if (GridIntDifCata.Rows.Count > 0)
             {
-                if (GridIntDifCata.SelectedRows.Count == 0)
+                if (GridIntDifCata.SelectedRows.Count == 0 && GridIntDifCata.SelectedCells.Count > 0)
                 {
                     GridIntDifCata.Rows.RemoveAt(GridIntDifCata.SelectedCells[0].RowIndex);
                 }

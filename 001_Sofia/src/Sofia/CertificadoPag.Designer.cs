@@ -9,14 +9,8 @@ using Microsoft.Win32;
 using Sofia.VisualClassLibrary;
 using Sofia.VisualClassLibrary.Common;
 using Sofia;
-using Sofia.ClasesFavoritos;
-using Sofia.DataLayer;
-using Sofia.TablasGenerales;
-using Sofia.VisualClassLibrary.PlausiblesWeb;
-using Sofia.VisualClassLibrary.Tablas;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Sofia.VisualClassLibrary.PlausiblesWeb.ResultadoCEE;
 using ButtonBase = System.Windows.Forms.ButtonBase;
 using CheckBoxBase = System.Windows.Forms.CheckBox;
 namespace Sofia

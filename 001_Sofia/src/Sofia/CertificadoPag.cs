@@ -1,16 +1,10 @@
 using System.Xml.Serialization;
 using iTextSharp.text.pdf;
 using System.Windows.Forms;
-using Sofia.Certificado.CertificadoPag;
-using Sofia.Util;
 using Sofia.VisualClassLibrary;
 using iTextSharp.text;
-using iTextSharp.text.pdf.parser;
 using System.Linq.Expressions;
 using System.Net.NetworkInformation;
-using Sofia.DatosEXE;
-using Sofia.LanguageControler.Helpers;
-using Helper = Sofia.LanguageControler.Helpers;
 
 namespace Sofia
 {

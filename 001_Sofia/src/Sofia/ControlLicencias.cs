@@ -62,9 +62,33 @@ namespace Sofia
             get { return _CustomPdf; }
         }
 
+        /// <summary>
+        /// La licencia del programa: la última creada (FormPrincipal.ComprobarLicencia).
+        /// </summary>
+        public static ControlLicencias Instance;
+
+        /// <summary>
+        /// Número de licencia registrado (guardado en Base64 por ControlRegistro al registrar).
+        /// </summary>
+        internal string Number
+        {
+            get { return Encoding.ASCII.GetString(Convert.FromBase64String(ControlRegistro.LeerDirectorio("Licencia", ""))); }
+        }
+
+        internal string Titular
+        {
+            get { return _LicenciaXML != null && _LicenciaXML.SelectSingleNode("*/*/Titular") != null ? _LicenciaXML.SelectSingleNode("*/*/Titular").InnerText : ""; }
+        }
+
+        internal string getLicenseInfo()
+        {
+            return string.Format("Demo={0};AutoUpdate={1};CalcAvanzados={2};TextosMemoria={3};CustomPdf={4}", _Demo, _AutoUpdate, _CalcAvanzados, _TextoMemoriaDescri, _CustomPdf);
+        }
+
         public XmlDocument _LicenciaXML;
         internal ControlLicencias()
         {
+            Instance = this;
             try
             {
                 // Any failure while decoding or parsing falls through to the catch, which sets
@@ -72,7 +96,7 @@ namespace Sofia
                 if (System.IO.File.Exists(Application.StartupPath + "\\Licencia.bin"))
                 {
                     FileStream da = new FileStream(Application.StartupPath + "\\Licencia.bin", FileMode.Open, FileAccess.Read, FileShare.Read);
-                    MemoryStream OpenStream = Sofia.Comun.SofiaUpLoadManager.Codificar.Decode(da, "Sofia", GetNumeroDeSerie());
+                    MemoryStream OpenStream = SofiaUpLoadManager.Codificar.Decode(da, "Sofia", GetNumeroDeSerie());
                     _LicenciaXML = new XmlDocument();
                     // With no resolver, external entities and DTDs referenced by the licence are
                     // not fetched.
@@ -143,11 +167,11 @@ namespace Sofia
                 return 0;
         }
 
-        internal void Licenciar(string Licencia)
+        internal bool Licenciar(string Licencia)
         {
             UpdateManager manMana = new UpdateManager(this);
 
-            string Algo = manMana.GetFileLicencia(Licencia);
+            string Algo = manMana.GetFileLicencia(Licencia, GetNumeroDeSerie());
 
             XmlDocument xmldoc1 = new XmlDocument();
             xmldoc1.XmlResolver = null;
@@ -168,7 +192,7 @@ namespace Sofia
                 xmldoc1.Save(EntradaStream);
 
                 EntradaStream.Position = 0;
-                mstream = Sofia.Comun.SofiaUpLoadManager.Codificar.Encode(EntradaStream, "Sofia", GetNumeroDeSerie());
+                mstream = SofiaUpLoadManager.Codificar.Encode(EntradaStream, "Sofia", GetNumeroDeSerie());
                 mstream.Position = 0;
                 SalidaStream.Write(mstream.ToArray(), 0, (int)mstream.Length);
                 //Cerrar
@@ -178,10 +202,11 @@ namespace Sofia
 
                 // The key is marked used, both remotely and in the registry, only after the file
                 // has been written.
-                manMana.MarcarLicenciaUsada(Licencia);
+                manMana.MarcarLicenciaUsada(Licencia, GetNumeroDeSerie());
                 ControlRegistro.MarcarLicenciaUsuada(Licencia);
 
                 MessageBox.Show("Sofía se ha registrado correctamente", "Sofía", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return true;
             }
             catch (Exception)
             {

@@ -48,7 +48,7 @@ namespace Sofia
             //Buscar la consulta en la lista existente.
             IEnumerable<T> Buscar = ListaActual.Cast<T>().Where(Valor => Valor.Igual(pr));
 
-            if (Buscar.Count() >= 1 && ListaActual.Count > 1)
+            if (Buscar.Count() >= 1)
             {
                 //Si existe movemos al principio de la lista la posicion.
                 ListaActual.Remove(Buscar.ElementAt(0));

@@ -17,6 +17,7 @@ namespace Sofia
   {
     #region Variables
     private ControlLicencias Licencia;
+    private CertificadoBase Certificado;
     private System.ComponentModel.IContainer components;
     private Asistente Asistente;
     private System.Windows.Forms.Panel Provincia;
@@ -112,6 +113,7 @@ namespace Sofia
       InitializeComponent();
       // Kept for MontarComunidades, which asks it which regions are licensed.
       this.Licencia = Licencia;
+      this.Certificado = Certificado;
     }
 
     private void radioButton1_CheckedChanged(object sender, EventArgs e)
@@ -338,6 +340,7 @@ namespace Sofia
         Certificado.Save(CertificadoBase.SeccionDatosTecnicos, this.MotivoCAL.Controls);
       }
       Certificado.Save(CertificadoBase.SeccionDatosTecnicos, this.UsoInstalacion.Controls);
+      Certificado.Save(CertificadoBase.SeccionDatosTecnicos, this.UsoAndalucia.Controls);
       Certificado.Save(CertificadoBase.SeccionDatosTecnicos, this.DatosBloque.Controls);
       Certificado.Save("DatosCYL", this.DelegacionTerritorial.Controls);
       Certificado.SaveToFile();
@@ -519,7 +522,7 @@ namespace Sofia
     /// </summary>
     private Boolean RBNuevaM_OnXmlEnabled(object e)
     {
-      return this.LugarCertificado.XmlValue == "Madrid";
+      return this.LugarCertificado.XmlValue == "Madrid" || this.LugarCertificado.XmlValue == "Andalucia";
     }
 
     private Boolean RBNuevoCM_OnXmlEnabled(object e)
@@ -551,6 +554,7 @@ namespace Sofia
         cbFamilias.Items.AddRange(new object[]{
             "A1=Potencia prevista por CGP menor o iguala 100kW",
               "A2=Potencia prevista por CGP mayor a 100kW" });
+        cbFamilias.Refresh();
         CbTipoFamilia.Items.Clear();
       }
       lbFamilias.Visible = CbGrupo.SelectedIndex == 0;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using Sofia.VisualClassLibrary;
 
 namespace Sofia

@@ -12,10 +12,7 @@ namespace Sofia
     using Sofia.VisualClassLibrary.Common;
     using System.IO;
     using System.Xml;
-    using Sofia.VisualClassLibrary.Common.CertificacionCommon;
 
-    public delegate void OnSiguienteClickHandle(Control Control);
-    
     /// <summary>
     /// Formulario Principal de la aplicación
     /// </summary>
@@ -36,6 +33,11 @@ namespace Sofia
         public static Boolean AutoUpdate = false;
 
         /// <summary>
+        /// Oculta el circuito de sobretensiones en el certificado de Canarias
+        /// </summary>
+        public static bool ocultarCircuitoSobretensiones = false;
+
+        /// <summary>
         /// This is shared by the whole application and is set when FormPrincipal is initialised.
         /// </summary>
         internal static ControlLicencias Licencia;
@@ -51,6 +53,13 @@ namespace Sofia
         protected Control ControlActual;
 
         private XmlDocument DocumentoXML = new XmlDocument();
+
+        /// <summary>
+        /// Generación automática (/GENAUTO, /GENESQUEMAS): exporta el pdf sin intervención del usuario y cierra
+        /// </summary>
+        private bool GenerarPdf;
+
+        private bool SoloEsquemas;
 
         public FormPrincipal(Mutex IniciandoApp)
         {
@@ -69,6 +78,23 @@ namespace Sofia
             // message is shown and the form still opens with an empty certificate.
             this.LeerCertificado(FileName);
         }
+
+        /// <summary>
+        /// Inicializador para la generación automática del pdf de un certificado
+        ///  </summary>
+        /// <param ///name="FileName">Certificado a exportar; el pdf se escribe junto a él con extensión .pdf</param>
+        /// <param ///name="GenerarPdf">Exportar a pdf al mostrarse y cerrar</param>
+        /// <param ///name="SoloEsquemas">Exportar sólo las páginas de esquemas</param>
+        public FormPrincipal(Mutex IniciandoApp, String FileName, bool GenerarPdf, bool SoloEsquemas)
+        {
+            this.GenerarPdf = GenerarPdf;
+            this.SoloEsquemas = SoloEsquemas;
+            this.Inicializar(IniciandoApp);
+            this.LeerCertificado(FileName);
+            this.FileName = FileName;
+        }
+
+        private String FileName;
 
         /// <summary>
         /// Inicializador del formulario principal de la aplicación
@@ -419,6 +445,14 @@ namespace Sofia
             // Cerrar la comprobación de instancia inicial
             this._IniciandoApp.Close();
 
+            // Generación automática: exporta el pdf junto al certificado y cierra
+            if (this.GenerarPdf)
+            {
+                this.Certificado.CertificadoToPdf(FormPrincipal.Licencia, Path.ChangeExtension(this.FileName, ".pdf"), this.BarraDeProgreso, this.SoloEsquemas);
+                this.Close();
+                return;
+            }
+
             // Buscar si hay actualizaciones
             this.Actualizador.RunWorkerAsync();
             
@@ -428,8 +462,11 @@ namespace Sofia
             // Configura la disponibilidad de actualizar con o sin licencia
             this.actualizarAhoraToolStripMenuItem1.Enabled = FormPrincipal.Licencia.AutoUpdate;
 
-            // Montar el documento inicial
-            this.MontarMainPage();
+            // Montar el documento inicial, salvo que ya se muestre el certificado pasado al iniciar
+            if (this.ControlActual == null)
+            {
+                this.MontarMainPage();
+            }
         }
         
         private void MontarMainPage()
@@ -537,7 +574,7 @@ namespace Sofia
                 this.Certificado.LoadFromFile(FileName);
 
                 // Comprobar si es para la licencia de esta comunidad.
-                if (!FormPrincipal.Licencia.PermitidoComunidad(this.Certificado.AccesoCertificado.PresentacionCertificado()))
+                if (!this.GenerarPdf && !FormPrincipal.Licencia.PermitidoComunidad(this.Certificado.AccesoCertificado.PresentacionCertificado()))
                 {
                     MessageBox.Show("Versión de evaluación", "Sofía", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -856,7 +893,7 @@ namespace Sofia
         {
             // While AutoUpdate is true, closing is never cancelled. Otherwise the user confirms,
             // and the default button is No.
-            if (!FormPrincipal.AutoUpdate)
+            if (!FormPrincipal.AutoUpdate && !this.GenerarPdf)
             {
                 if (MessageBox.Show("¿ Realmente desea salir ?", "Sofía", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)
                     == DialogResult.Yes)
@@ -961,6 +998,25 @@ namespace Sofia
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Nombre de la comunidad en la que se presenta el certificado
+        /// </summary>
+        public string NombreLugarCertificado()
+        {
+            switch (this.Certificado.AccesoCertificado.PresentacionCertificado())
+            {
+                case CertificadoBase.LugarCertificado.CastillaMancha: return "Comunidad de Castilla la Mancha";
+                case CertificadoBase.LugarCertificado.CastillaLeon: return "Comunidad de Castilla y León";
+                case CertificadoBase.LugarCertificado.Andalucia: return "Comunidad de Andalucia";
+                case CertificadoBase.LugarCertificado.Canarias: return "Comunidad de Canarias";
+                case CertificadoBase.LugarCertificado.Cataluña: return "Comunidad de Cataluña";
+                case CertificadoBase.LugarCertificado.Ceuta: return "Ciudad de Ceuta";
+                case CertificadoBase.LugarCertificado.Generico: return "Genérico";
+            }
+
+            return "Comunidad de Madrid";
         }
 
         private void ayudaToolStripMenuItem_Click(object sender, EventArgs e)

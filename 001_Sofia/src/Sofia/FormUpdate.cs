@@ -78,7 +78,7 @@ namespace Sofia
             {
                 try
                 {
-                    System.Diagnostics.Process.Start("http://updates.example/NotasVersion.html");
+                    System.Diagnostics.Process.Start(Properties.Settings.Default.UrlServidor + "NotasVersion.html");
                 }
                 catch (Exception)
                 {

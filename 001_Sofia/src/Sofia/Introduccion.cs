@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Sofia.Properties;
-using SofiaDatacionFicherosEAC;
 
 namespace Sofia
 {

@@ -1,9 +1,6 @@
 	using System;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using Sofia.ElectricalCalculations;
-	using Sofia.nsZipFiles;
-	using Sofia.XMLUtilities;
 	using Sofia.VisualClassLibrary;
 	using Sofia.Properties;
 

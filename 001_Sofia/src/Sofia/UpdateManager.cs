@@ -47,7 +47,7 @@ namespace Sofia
         /// <returns></returns>
         private static Stream GetFileHttpAndDefaultDecode(string FileGet)
         {
-            return Codificar.Decode(GetFileHttp(new Uri("http://updates.example/app/download/" + FileGet)));
+            return Codificar.Decode(GetFileHttp(new Uri(Properties.Settings.Default.UrlServidor + "app/download/" + FileGet)));
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace Sofia
 
                     string StartPathRoot;
                     if (Fase2)
-                        StartPathRoot = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf("\\Update", StringComparison.OrdinalIgnoreCase));
+                        StartPathRoot = System.IO.Path.GetDirectoryName(Application.StartupPath);
                     else
                         StartPathRoot = Application.StartupPath;
 
@@ -334,7 +334,7 @@ namespace Sofia
                     string Fichero = Fi[i];
                     string File1 = Fichero.Split('|')[1].TrimStart('\n').TrimEnd('\n');
                     string Path = Fichero.Split('|')[2].TrimStart('\n').TrimEnd('\n');
-                    string StartPathRoot = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf("\\Update", StringComparison.OrdinalIgnoreCase));
+                    string StartPathRoot = System.IO.Path.GetDirectoryName(Application.StartupPath);
                     Path = Path.Replace("ROOT", StartPathRoot) + "\\";
                     if (Path[Path.Length - 1] != '\\') Path += "\\";
                     try
@@ -448,7 +448,7 @@ namespace Sofia
         {
             try
             {
-                Uri File = new Uri("http://updates.example/app/licencias/Licencia.php?Licencia=" +
+                Uri File = new Uri(Properties.Settings.Default.UrlServidor + "app/licencias/Licencia.php?Licencia=" +
                                    Licencia + "&Serial=" + serial);
 
                 Stream stream = GetFileHttp(File);
@@ -489,7 +489,7 @@ namespace Sofia
         {
             try
             {
-                Uri File = new Uri("http://updates.example/app/licencias/Licenciar.php?Licencia=" +
+                Uri File = new Uri(Properties.Settings.Default.UrlServidor + "app/licencias/Licenciar.php?Licencia=" +
                                    Licencia + "&Serial=" + serial + "&Fecha=" + System.DateTime.Today.ToString("ddMMyyyy"));
                 Stream stream = null;
                 StreamReader sr = null;

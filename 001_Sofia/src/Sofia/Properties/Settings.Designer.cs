@@ -12,5 +12,17 @@ namespace Sofia.Properties {
                 return defaultInstance;
             }
         }
+
+        /// <summary>
+        /// Servidor de actualizaciones y licencias (Sofia.exe.config puede apuntarlo a otro, p. ej. http://127.0.0.1:8765/).
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.example/")]
+        public string UrlServidor {
+            get {
+                return ((string)(this["UrlServidor"]));
+            }
+        }
     }
 }

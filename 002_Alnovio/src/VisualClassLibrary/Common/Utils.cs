@@ -3,7 +3,7 @@ using System.Globalization;
 
 namespace Sofia.VisualClassLibrary.Common
 {
-    public class Utils
+    public static class Utils
     {
         /// <summary>
         /// Accepts "." or "," as decimal separator; "NA", null, empty or unparsable text all give
@@ -37,7 +37,7 @@ namespace Sofia.VisualClassLibrary.Common
         /// Default applies only if the call throws, and the overload above catches parse errors
         /// itself.
         /// </summary>
-        public static double ConvertToDouble(string Text, double Default)
+        public static double ConvertToDouble(this string Text, double Default)
         {
             double d = 0;
             try

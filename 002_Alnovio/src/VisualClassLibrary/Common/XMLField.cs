@@ -3,7 +3,14 @@ using System.Windows.Forms;
 
 namespace Sofia.VisualClassLibrary.Common
 {
-    public enum DataType : int { TString, TNumeric }
+    public enum DataType : int
+    {
+        TString, TNumeric,
+        // Other names the pages use for the same two kinds: text, and numbers (decimal or integer).
+        String = TString, Texto = TString, Text = TString, Characters = TString, dtstring = TString, dtString = TString, dString = TString,
+        Float = TNumeric, Decimal = TNumeric, dDecimal = TNumeric, Numeric = TNumeric, numeric = TNumeric, Numerico = TNumeric,
+        Int = TNumeric, Integer = TNumeric, integer = TNumeric, dtInt = TNumeric, dtInteger = TNumeric
+    }
 
     /// <summary>
     /// Returns whether the sender takes part in XML reading and writing.
