@@ -99,9 +99,9 @@ namespace Sofia
                             this.cbFusibleMtd3.DropDownStyle = ComboBoxStyle.DropDownList;
                         }
                      }
-                    // This runs on every load and overrides any saved breaking capacity with the
-                    // second item.
-                    this.CbPoderCorte.SelectedIndex = 1;
+                    // Without a saved breaking capacity the second item is the default.
+                    if (this.CbPoderCorte.SelectedIndex == -1)
+                        this.CbPoderCorte.SelectedIndex = 1;
                 }
                 catch (Exception) { }
                 

@@ -24,7 +24,7 @@ namespace Sofia
 
         public BuscarInstaladoresCaducados()
         {
-            this.RecortarNodeName = "Recodar_" + WindowsIdentity.GetCurrent().Name.Replace(@"\", "");
+            this.RecortarNodeName = XmlConvert.EncodeLocalName("Recodar_" + WindowsIdentity.GetCurrent().Name.Replace(@"\", ""));
         }
 
         public static void Mostrar(List<Instaladores> Lista, bool MostrarTramitados)

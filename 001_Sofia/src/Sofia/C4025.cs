@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using Sofia.VisualClassLibrary.Common;
 
 namespace Sofia
 {
@@ -23,18 +25,21 @@ namespace Sofia
             Busqueda[] Params = new Busqueda[] { 
                 new Busqueda { Key = 0, Valor = Tabla + nMulti  }, 
                 new Busqueda { Key = 1, Valor = MaterialAisla  },
-                new Busqueda { Key = 2, Valor = Trifasico? "2" : "3" }
+                new Busqueda { Key = 2, Valor = Trifasico? "3" : "2" }
             };
 
-            object result = this.BuscarColumna(Params);
+            // BuscarColumna returns the columns of the first header row followed by the later
+            // rows' matches among them, so the column matching all three rows is the one listed
+            // three times.
+            int[] result = this.BuscarColumna(Params) as int[];
+            int[] columnas = result.GroupBy(c => c).Where(g => g.Count() == Params.Length).Select(g => g.Key).ToArray();
 
-            if (result is int[])
+            if (columnas.Length > 0)
             {
-                Params = new Busqueda[] { 
-                    new Busqueda { Key = 0, Valor = Cu? "CU": "AL"  }
-                };
-
-                int columna = (result as int[])[0];
+                // The current column for the material's rows, in the table's section order (column
+                // 1); an empty cell reads as 0.
+                string material = Cu ? "CU" : "AL";
+                return Datos.Where(d => d.Value[0].Value == material).Select(d => Utils.ConvertToDouble(d.Value[columnas[0]].Value)).ToArray();
             }
             
             return new double[0];

@@ -4,6 +4,7 @@ namespace Sofia
     using Sofia.VisualClassLibrary.Common;
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel;
     using System.Linq;
     using System.Windows.Forms;
     using System.Xml;
@@ -25,13 +26,21 @@ namespace Sofia
         public static string SeccionDatosCalculos = "DatosCalculos";
         public static string SeccionDatosTecnicos = "DatosTecnicos";
         public static string SeccionPuntoMedidayProteccion = "PuntosMedidaYProteccion";
+        /// <summary>
+        /// Copia de seguridad que SaveToFile() escribe junto al ejecutable.
+        /// </summary>
+        public static string backupFileName = Application.StartupPath + @"\Sofia.CpySeg.xml";
+        /// <summary>
+        /// Diferenciales del grid GridIntDifCata; los PDF eligen con él las páginas de esquemas.
+        /// </summary>
+        public int numero_diferenciales;
 
         public CertificadoBase()
         {
             this.Clear();
         }
 
-        internal bool CertificadoToPdf(ControlLicencias Licencia, string PdfFileName, ToolStripProgressBar BarraProgreso)
+        internal bool CertificadoToPdf(ControlLicencias Licencia, string PdfFileName, ToolStripProgressBar BarraProgreso, bool onlyEsquemas = false)
         {
             // A backup copy is written before every export. Any failure while writing it is
             // swallowed inside SaveToFile, so the export still goes ahead.
@@ -50,33 +59,57 @@ namespace Sofia
                         // licence covers this region. The same rule repeats in every case below.
                         CertificadoPDFMadrid p = new CertificadoPDFMadrid(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
                         if (CustomPdfFile)
-                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf));
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
                         else
-                            return p.Export(PdfFileName, Resources.Madrid);
+                            return p.Export(PdfFileName, Resources.Madrid, onlyEsquemas);
                     }
                 case LugarCertificado.CastillaMancha:
                     {
-                        CertificadoPDFCLaMancha p = new CertificadoPDFCLaMancha(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        CertificadoPDFCastillaLaMancha p = new CertificadoPDFCastillaLaMancha(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
                         if (CustomPdfFile)
-                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf));
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
                         else
-                            return p.Export(PdfFileName, Resources.CLM);
+                            return p.Export(PdfFileName, Resources.CLM, onlyEsquemas);
                     }
                 case LugarCertificado.CastillaLeon:
                     {
-                        CertificadoPDFCLeon p = new CertificadoPDFCLeon(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        CertificadoPDFCastillaLeon p = new CertificadoPDFCastillaLeon(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
                         if (CustomPdfFile)
-                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf));
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
                         else
-                            return p.Export(PdfFileName, Resources.CYL);
+                            return p.Export(PdfFileName, Resources.CYL, onlyEsquemas);
                     }
                 case LugarCertificado.Andalucia:
                     {
-                        CertificadoPdfAndalucia p = new CertificadoPdfAndalucia(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        CertificadoPDFAndalucia p = new CertificadoPDFAndalucia(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
                         if (CustomPdfFile)
-                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf));
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
                         else
-                            return p.Export(PdfFileName, Resources.Andalucia);
+                            return p.Export(PdfFileName, Resources.Andalucia, onlyEsquemas);
+                    }
+                case LugarCertificado.Canarias:
+                    {
+                        CertificadoPDFCanarias p = new CertificadoPDFCanarias(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        if (CustomPdfFile)
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
+                        else
+                            return p.Export(PdfFileName, Resources.Canarias, onlyEsquemas);
+                    }
+                case LugarCertificado.Cataluña:
+                    {
+                        CertificadoPDFCataluña p = new CertificadoPDFCataluña(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        if (CustomPdfFile)
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
+                        else
+                            return p.Export(PdfFileName, Resources.Catalonia, onlyEsquemas);
+                    }
+                case LugarCertificado.Ceuta:
+                    {
+                        CertificadoPDFCeuta p = new CertificadoPDFCeuta(this, BarraProgreso, CustomPdfFile || Licencia.PermitidoComunidad(lc));
+                        if (CustomPdfFile)
+                            return p.Export(PdfFileName, this.LeerCustomPdf(PathCustomPdf), onlyEsquemas);
+                        else
+                            return p.Export(PdfFileName, Resources.CEUTA, onlyEsquemas);
                     }
                 // Reached only if the stored region parses to a value that has no case here. The
                 // method then returns false, and no file is written.
@@ -135,6 +168,17 @@ namespace Sofia
             XmlNode nodo = this.CrearNodo(Seccion, NodoBase);
             XmlNode nodoCampo = this.CrearNodo(Valor.XmlNode, nodo);
             nodoCampo.InnerText = Valor.XmlValue;
+        }
+
+        /// <summary>
+        /// Escribe Valor en root/Base/Seccion/Campo, como AddValue(string, string, IXmlParse).
+        /// </summary>
+        public void AddValue(string Base, string Seccion, string Campo, string Valor)
+        {
+            XmlNode NodoBase = this.CrearNodo(Base, this.root);
+            XmlNode nodo = this.CrearNodo(Seccion, NodoBase);
+            XmlNode nodoCampo = this.CrearNodo(Campo, nodo);
+            nodoCampo.InnerText = Valor;
         }
 
         public void Clear()
@@ -300,6 +344,37 @@ namespace Sofia
             }
         }
 
+        /// <summary>
+        /// Lee de otro certificado (*.xsofia) sólo los campos del grupo, guardados en root/Seccion/grupo/Campo.
+        /// </summary>
+        public void LeerXmlParcial(string file, string grupo, Control.ControlCollection controlCollection)
+        {
+            XmlDocument FileXml = new XmlDocument();
+            FileXml.XmlResolver = null;
+            FileXml.Load(file);
+            this.LeerXmlParcial(FileXml, grupo, controlCollection);
+        }
+
+        private void LeerXmlParcial(XmlDocument FileXml, string grupo, Control.ControlCollection controlCollection)
+        {
+            foreach (Control CtrActual in controlCollection)
+            {
+                IXmlParse CtrXml = CtrActual as IXmlParse;
+                if (CtrXml == null && CtrActual.Controls != null && CtrActual.Controls.Count > 0)
+                {
+                    this.LeerXmlParcial(FileXml, grupo, CtrActual.Controls);
+                }
+                else if (CtrXml != null)
+                {
+                    XmlNode baseNodo = FileXml.SelectSingleNode("*/*/" + grupo + "/" + CtrXml.XmlNode);
+                    if (baseNodo != null)
+                    {
+                        CtrXml.XmlValue = baseNodo.InnerText;
+                    }
+                }
+            }
+        }
+
         public void SaveXml(string FileName, string Base, Control.ControlCollection Controles)
         {
             XmlDocument FileXML = new XmlDocument();
@@ -434,11 +509,55 @@ namespace Sofia
             }
         }
 
+        /// <summary>
+        /// True once the differentials grid has been saved in its full layout ("Completo").
+        /// </summary>
+        public bool GridCompleto
+        {
+            get
+            {
+                return this.AccesoCertificado.GetValorString("TipoGridDiferenciales") == "Completo";
+            }
+        }
+
+        public void LoadGrids(string Name, DataGridView Grid)
+        {
+            this.LoadCircuitos(Name, Grid);
+        }
+
+        public void LoadGridsParcial(string Name, DataGridView Grid)
+        {
+            // A grid saved before the full layout may hold fewer Col_ cells per row. LoadCircuitos
+            // fills the cells it finds by position and leaves the others at their defaults.
+            this.LoadCircuitos(Name, Grid);
+        }
+
+        /// <summary>
+        /// Comprueba que la imagen (la firma) no pasa de ancho x alto píxeles.
+        /// </summary>
+        public static bool Comprobar(int ancho, int alto, string file)
+        {
+            try
+            {
+                using (System.Drawing.Image Imagen = System.Drawing.Image.FromFile(file))
+                {
+                    if (Imagen.Width <= ancho && Imagen.Height <= alto)
+                        return true;
+                }
+                MessageBox.Show("La imagen no puede superar " + ancho + " x " + alto + " píxeles.", AppName.Name, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message, AppName.Name, MessageBoxButtons.OK);
+            }
+            return false;
+        }
+
         public void SaveToFile()
         {
             try
             {
-                this.SaveToFile(Application.StartupPath + @"\Sofia.CpySeg.xml");
+                this.SaveToFile(backupFileName);
             }
             catch { }
         }
@@ -506,7 +625,18 @@ namespace Sofia
             Madrid,
             CastillaMancha,
             CastillaLeon,
-            Andalucia
+            Andalucia,
+            Canarias,
+            Cataluña,
+            Ceuta,
+            Generico
+        }
+
+        /// <summary>
+        /// Organismo de Control Autorizado.
+        /// </summary>
+        public class OCA
+        {
         }
 
         public enum MotivoCertificado
@@ -529,13 +659,28 @@ namespace Sofia
             /// The numeric values line up with the codes returned by GetUso: "1" is ViviendaBasica
             /// and "6" is OtrasInstalaciones.
             /// </summary>
+            [Description("Sin establecer")]
             SinEstablecer,
+            [Description("Vivienda Básica")]
             ViviendaBasica,
+            [Description("Vivienda Elevada")]
             ViviendaElevada,
+            [Description("Local y Oficinas")]
             LocalyOficinas,
+            [Description("Servicios Generales")]
             ServiciosGenerales,
+            [Description("Garaje")]
             Garaje,
-            OtrasInstalaciones
+            [Description("Otras Instalaciones")]
+            OtrasInstalaciones,
+            [Description("Autoconsumo")]
+            Autoconsumo,
+            [Description("Recarga de Vehículo Eléctrico")]
+            IRVE,
+            [Description("Almacén")]
+            Almacen1,
+            [Description("Almacén")]
+            Almacen2
         }
 
         public class CAccesoCertificado
@@ -563,6 +708,19 @@ namespace Sofia
             {
                 XmlNode resultado = this.Certificado.SelectSingleNode("*/*/ConMemoria");
                 return resultado != null && resultado.InnerText == "Memoria";
+            }
+
+            public bool ConMemoriaTecnica()
+            {
+                return this.ComMemoriaTecnia();
+            }
+
+            /// <summary>
+            /// Provincia (o isla) de presentación elegida en el asistente.
+            /// </summary>
+            public string ProvinciaCertificado()
+            {
+                return this.GetValorString("CBPresentacion");
             }
 
             public bool Individual
@@ -683,6 +841,22 @@ namespace Sofia
                     mc = (MotivoCertificado)ValuesEnum.Set(mc, resultado.InnerText);
                 }
                 return mc;
+            }
+
+            /// <summary>
+            /// Texto del motivo tal como lo ve el usuario.
+            /// </summary>
+            public string MotivoTextoUsuario()
+            {
+                switch (this.Motivo())
+                {
+                    case MotivoCertificado.Ampliacion: return "Ampliación";
+                    case MotivoCertificado.Modificacion: return "Modificación";
+                    case MotivoCertificado.Reforma: return "Reforma";
+                    case MotivoCertificado.CambioNombre: return "Cambio de Nombre";
+                    case MotivoCertificado.CambioTension: return "Cambio de tensión";
+                }
+                return "Nueva";
             }
 
             internal string MotivoCer()
@@ -923,6 +1097,30 @@ namespace Sofia
             public string Codigo { get; set; }
 
             public string Servicio { get; set; }
+        }
+    }
+
+    /// <summary>
+    /// Valores de enumerados guardados en el certificado.
+    /// </summary>
+    public static class ValuesEnum
+    {
+        /// <summary>
+        /// Valor del tipo de Valor cuyo nombre o número es Texto; lanza una excepción si no lo es.
+        /// </summary>
+        public static object Set(Enum Valor, string Texto)
+        {
+            return Enum.Parse(Valor.GetType(), Texto);
+        }
+
+        /// <summary>
+        /// Texto del atributo Description del valor, o su nombre si no lo tiene.
+        /// </summary>
+        public static string GetDescription(this Enum Valor)
+        {
+            System.Reflection.FieldInfo Campo = Valor.GetType().GetField(Valor.ToString());
+            DescriptionAttribute Descripcion = Campo == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(Campo, typeof(DescriptionAttribute));
+            return Descripcion == null ? Valor.ToString() : Descripcion.Description;
         }
     }
 }

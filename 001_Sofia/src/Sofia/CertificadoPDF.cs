@@ -418,11 +418,11 @@ namespace Sofia
         }
 
         /// <summary>
-        /// The use in capitals, e.g. "AUTOCONSUMO".
+        /// The use's description in capitals, e.g. "AUTOCONSUMO".
         /// </summary>
         protected string Uso(ModoUso Modo)
         {
-            return Certificado.AccesoCertificado.GetUsoInstalacion().ToString().ToUpper();
+            return Certificado.AccesoCertificado.GetUsoInstalacion().GetDescription().ToUpper();
         }
 
         protected bool GetPicas()

@@ -259,7 +259,7 @@ namespace Sofia
                 // Fixed factor, so the corrected current equals the calculation current
                 // (Amperaje).
                 SetValorGridMtd(pdfFormFields, fil, "F. de calculo", "1,00");
-                SetValorGridMtd(pdfFormFields, fil, "I.de corregida", Certificado.AccesoCertificado.GetValorString("Amperaje"));
+                SetValorGridMtd(pdfFormFields, fil, "I. de corregida", Certificado.AccesoCertificado.GetValorString("Amperaje"));
                 string PositioResult = "";
                 // Si la instalación es trifásica
                 if (Certificado.Calculos.Trifasico())

@@ -35,7 +35,7 @@ namespace Sofia
         protected override string GetPotenciaMaximaInstalada(string potencia)
         {
             string potenciaReal = Certificado.AccesoCertificado.GetValorStringCert("tbPotenciaRealPrevista");
-            if (potenciaReal != "")
+            if (potenciaReal != "NA")
             {
                 
                 return (Utils.ConvertToDouble(potenciaReal) / 1000).ToString();
@@ -101,7 +101,7 @@ namespace Sofia
             }
             else if (column == "Col_12")
             {
-                if (potenciaReal != "")
+                if (potenciaReal != "NA")
                 {
                     PotenciaMax = (Utils.ConvertToDouble(potenciaReal) / 1000).ToString();
                 }

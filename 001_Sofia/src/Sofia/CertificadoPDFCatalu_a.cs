@@ -308,6 +308,12 @@ namespace Sofia
                 paginaFin = 9;
             }
 
+            // onlyEsquemas copies the schema page alone where the template has one (Ceuta).
+            if (onlyEsquemas && pagina > 0)
+            {
+                paginaInicio = paginaFin = pagina;
+            }
+
             for (int i = paginaInicio; i <= paginaFin; i++)
             {
                 if (!ModoDemo || i >= 6 || i == 3)

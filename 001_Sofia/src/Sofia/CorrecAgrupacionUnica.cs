@@ -15,15 +15,15 @@ namespace Sofia
         {
             double R = 1;
             string Nombre = string.Empty;
-            if (TipoInstalacion.IndexOf("40-25_A_1") == 0)
+            if (TipoInstalacion.IndexOf("40-25_A_") == 0)
             {
                 Nombre = "Empotrados o embutidos";
             }
-            else if (TipoInstalacion.IndexOf("40-25_B_2") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_B_") == 0 || TipoInstalacion.IndexOf("40-25_C_A1") == 0 || TipoInstalacion.IndexOf("40-25_C_A7") == 0 || TipoInstalacion.IndexOf("40-25_C_A8") == 0)
             {
                 Nombre = "Empotrados o embutidos";
             }
-            else if (TipoInstalacion.IndexOf("40-25_C_2") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_C_E2") == 0 || TipoInstalacion.IndexOf("40-25_C_A3") == 0)
             {
                 // With any aerial type other than "C" or "A", no row is chosen and the factor
                 // stays 1.
@@ -32,21 +32,21 @@ namespace Sofia
                 else if (TipoInstalacionAerea == "A")
                     Nombre = "Techo";
             }
-            else if (TipoInstalacion.IndexOf("40-25_C_3") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_C_") == 0)
             {
                 Nombre = "Bandeja no perforada";
             }
-            else if (TipoInstalacion.IndexOf("40-25_E_3") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_E_T7") == 0)
             {
                 Nombre = "Escalera, abrazaderas";
             }
-            else if (TipoInstalacion.IndexOf("40-25_E_4") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_E_T6") == 0 || TipoInstalacion.IndexOf("40-25_E_A5") == 0)
             {
-                // Only aerial type "T" gets a row for this method.
-                if (TipoInstalacionAerea == "T")
+                // Only tray ("T") and aerial ("A") placements get a row for this method.
+                if (TipoInstalacionAerea == "T" || TipoInstalacionAerea == "A")
                     Nombre = "Bandeja perforada";
             }
-            else if (TipoInstalacion.IndexOf("40-25_E_5") == 0)
+            else if (TipoInstalacion.IndexOf("40-25_E_A6") == 0)
             {
                 Nombre = "Escalera, abrazaderas";
             }

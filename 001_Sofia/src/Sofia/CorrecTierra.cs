@@ -18,7 +18,8 @@ namespace Sofia
         public KeyValuePair<double, double>[] resistividad = new KeyValuePair<double, double>[] {
             new KeyValuePair<double, double>(1,1.18),
             new KeyValuePair<double, double>(1.5,1.1),
-            new KeyValuePair<double, double>(1,1),
+            new KeyValuePair<double, double>(0.5,1.28),
+            new KeyValuePair<double, double>(0.7,1.2),
             new KeyValuePair<double, double>(2,1.05),
             new KeyValuePair<double, double>(2.5,1),
             new KeyValuePair<double, double>(3,0.96), };
@@ -84,7 +85,7 @@ namespace Sofia
         {
             // Here the code may appear anywhere in the string, not only at the start. With no
             // match, no table is loaded and the type is logged without a table label.
-            if (TipoInsta.IndexOf("40-25_D_1") != -1)
+            if (TipoInsta.IndexOf("40-25_D_E1") != -1)
             {
                 LoadCsv(Properties.Resources.FC_DIRTIERRA, 1, 1);
 
@@ -95,7 +96,7 @@ namespace Sofia
                 LoadCsv(Properties.Resources.FC_CONDCIR, 1, 1);
                 TipoInsta += " (52-E3)";
             }
-            else if (TipoInsta.IndexOf("40-25_D_4") != -1)
+            else if (TipoInsta.IndexOf("40-25_D_E2") != -1)
             {
                 TipoInsta += " (52-E4)";
 

@@ -400,11 +400,11 @@ namespace Sofia
     }
 
     /// <summary>
-    /// Marks UsoInstalacion and DatosBloque as the final panels of the wizard.
+    /// Marks UsoInstalacion, DatosBloque and RegistroInstaAndalucia as the final panels of the wizard.
     /// </summary>
     private bool Asistente_FinalAsistente(Asistente e, System.Windows.Forms.Panel PanelActual)
     {
-      return (PanelActual == UsoInstalacion || PanelActual == DatosBloque);
+      return (PanelActual == UsoInstalacion || PanelActual == DatosBloque || PanelActual == RegistroInstaAndalucia);
     }
 
     private void Asistente_CancelarClick(Asistente e)

@@ -1053,6 +1053,128 @@ namespace Sofia
         }
 
         /// <summary>
+        /// ITC-BT-07 factor for a soil thermal resistivity other than 1,5 K·m/W, by section, for
+        /// cables in buried tubes (ITC07_E1) or directly buried (ITC07_E2). Galleries and any
+        /// section or resistivity not listed give 1.
+        /// </summary>
+        private double FCTablaA6()
+        {
+            double[] resistividades = new double[] { 0.8, 0.9, 1.0, 1.5, 2.0, 2.5, 3.0 };
+            string[] secciones = new string[] { "25", "50", "95", "150", "240" };
+            double[][] valores;
+            if (cbTipoInstalacion.Value == "ITC07_E1")
+            {
+                valores = new double[][] {
+                    new double[] { 1.12, 1.10, 1.08, 1, 0.93, 0.88, 0.83 },
+                    new double[] { 1.13, 1.11, 1.09, 1, 0.93, 0.87, 0.83 },
+                    new double[] { 1.14, 1.12, 1.09, 1, 0.93, 0.87, 0.82 },
+                    new double[] { 1.14, 1.12, 1.10, 1, 0.93, 0.87, 0.82 },
+                    new double[] { 1.15, 1.12, 1.10, 1, 0.92, 0.86, 0.81 } };
+            }
+            else if (cbTipoInstalacion.Value == "ITC07_E2")
+            {
+                valores = new double[][] {
+                    new double[] { 1.25, 1.20, 1.16, 1, 0.89, 0.81, 0.75 },
+                    new double[] { 1.26, 1.21, 1.17, 1, 0.89, 0.81, 0.74 },
+                    new double[] { 1.28, 1.22, 1.18, 1, 0.89, 0.81, 0.74 },
+                    new double[] { 1.28, 1.23, 1.18, 1, 0.88, 0.81, 0.74 },
+                    new double[] { 1.29, 1.23, 1.18, 1, 0.88, 0.81, 0.74 } };
+            }
+            else return 1;
+
+            int fila = Array.IndexOf(secciones, tbSeccionMinima.Text);
+            int columna = Array.IndexOf(resistividades, Utils.ConvertToDouble(cbResistividadTerreno.Value));
+            return (fila == -1 || columna == -1) ? 1 : valores[fila][columna];
+        }
+
+        /// <summary>
+        /// ITC-BT-07 grouping factor for 2 to 10 buried three-phase circuits, by the spacing
+        /// between them, for buried tubes (ITC07_E1) or directly buried cables (ITC07_E2). One
+        /// circuit, galleries and spacings not listed give 1.
+        /// </summary>
+        private double FCTablaA7()
+        {
+            string[] distancias = new string[] { "en contacto", "separados 200 mm", "separados 400 mm", "separados 600 mm", "separados 800 mm" };
+            double[][] valores;
+            if (cbTipoInstalacion.Value == "ITC07_E1")
+            {
+                valores = new double[][] {
+                    new double[] { 0.80, 0.70, 0.64, 0.60, 0.57, 0.54, 0.52, 0.50, 0.49 },
+                    new double[] { 0.83, 0.75, 0.70, 0.67, 0.64, 0.62, 0.60, 0.59, 0.58 },
+                    new double[] { 0.87, 0.80, 0.77, 0.74, 0.72, 0.71, 0.70, 0.69, 0.68 },
+                    new double[] { 0.89, 0.83, 0.81, 0.79, 0.78, 0.77, 0.76, 0.75, 0.75 },
+                    new double[] { 0.90, 0.86, 0.84, 0.82, 0.81, 0.80, 0.80, 0.79, 0.79 } };
+            }
+            else if (cbTipoInstalacion.Value == "ITC07_E2")
+            {
+                valores = new double[][] {
+                    new double[] { 0.76, 0.65, 0.58, 0.53, 0.50, 0.47, 0.45, 0.43, 0.42 },
+                    new double[] { 0.82, 0.71, 0.65, 0.61, 0.57, 0.55, 0.53, 0.51, 0.50 },
+                    new double[] { 0.86, 0.76, 0.72, 0.68, 0.66, 0.64, 0.63, 0.61, 0.60 },
+                    new double[] { 0.88, 0.80, 0.76, 0.73, 0.71, 0.69, 0.68, 0.67, 0.66 },
+                    new double[] { 0.90, 0.83, 0.79, 0.76, 0.75, 0.73, 0.72, 0.71, 0.70 } };
+            }
+            else return 1;
+
+            int fila = Array.IndexOf(distancias, cbDistanciaCircuitosTubos.Text);
+            int columna = (int)Utils.ConvertToDouble(cbNumeroCircuitos.Value) - 2;
+            return (fila == -1 || columna < 0 || columna > 8) ? 1 : valores[fila][columna];
+        }
+
+        /// <summary>
+        /// ITC-BT-07 factor for a burial depth other than 0,70 m, for buried tubes (ITC07_E1) or
+        /// directly buried cables (ITC07_E2), with one row up to 185 mm² and one above it.
+        /// </summary>
+        private double FCTablaA8()
+        {
+            string[] profundidades = new string[] { "0,50", "0,60", "0,70", "0,80", "1,00", "1,25", "1,50", "1,75", "2,00", "2,50", "3,00" };
+            double[] valores;
+            bool grande = Utils.ConvertToDouble(tbSeccionMinima.Text, 0) > 185;
+            if (cbTipoInstalacion.Value == "ITC07_E1")
+            {
+                valores = grande ? new double[] { 1.03, 1.02, 1, 0.99, 0.97, 0.96, 0.95, 0.94, 0.93, 0.91, 0.90 }
+                                 : new double[] { 1.02, 1.01, 1, 0.99, 0.98, 0.97, 0.96, 0.95, 0.94, 0.93, 0.92 };
+            }
+            else if (cbTipoInstalacion.Value == "ITC07_E2")
+            {
+                valores = grande ? new double[] { 1.04, 1.02, 1, 0.98, 0.96, 0.93, 0.92, 0.90, 0.89, 0.87, 0.86 }
+                                 : new double[] { 1.03, 1.02, 1, 0.99, 0.97, 0.95, 0.94, 0.93, 0.92, 0.90, 0.89 };
+            }
+            else return 1;
+
+            int columna = Array.IndexOf(profundidades, cbProfundidad.Text);
+            return columna == -1 ? 1 : valores[columna];
+        }
+
+        /// <summary>
+        /// ITC-BT-07 grouping factor for circuits in galleries: trays (cbNumeroTubosBandeja) by
+        /// circuits per tray (cbNumeroCircuitos), for perforated horizontal trays (ITC07_E3),
+        /// perforated vertical trays (ITC07_E4, two rows) and brackets or ladders (ITC07_E5).
+        /// </summary>
+        private double FCTablaA9()
+        {
+            double[][] valores;
+            switch (cbTipoInstalacion.Value)
+            {
+                case "ITC07_E3":
+                    valores = new double[][] { new double[] { 1, 0.98, 0.96 }, new double[] { 0.97, 0.93, 0.89 }, new double[] { 0.96, 0.92, 0.88 } };
+                    break;
+                case "ITC07_E4":
+                    valores = new double[][] { new double[] { 1, 0.91, 0.89 }, new double[] { 1, 0.90, 0.86 } };
+                    break;
+                case "ITC07_E5":
+                    valores = new double[][] { new double[] { 1, 1, 1 }, new double[] { 0.97, 0.95, 0.93 }, new double[] { 0.96, 0.94, 0.90 } };
+                    break;
+                default:
+                    return 1;
+            }
+
+            int fila = Math.Min((int)Utils.ConvertToDouble(cbNumeroTubosBandeja.Text), valores.Length) - 1;
+            int columna = (int)Utils.ConvertToDouble(cbNumeroCircuitos.Value) - 1;
+            return (fila < 0 || columna < 0 || columna > 2) ? 1 : valores[fila][columna];
+        }
+
+        /// <summary>
         /// CalculoSeccPorIntensidad: se calcula la sección del cable por intensidad
         /// </summary>
         private void CalculoSeccPorIntensidad()
@@ -1089,7 +1211,7 @@ namespace Sofia
 
             var secciones = GetSeccionTabla(cbTipoInstalacion.XmlValue, coefio, rbUnipolar.Checked, rbTrifasico.Checked, cbMaterial.Text, GetMaterialAislaNormalizado(), cbMaterial.SelectedIndex == 0);
 
-            SeccIntensidad.Text = coefio.ToString();
+            SeccIntensidad.Text = secciones.Length > 0 ? secciones[0].ToString() : "";
         }
 
         private double[] GetSeccionTabla(string TablaInsta, double Amperios, bool Unipolar, bool Trifasico, string Material, string Aislamiento, bool Cu)
@@ -1101,7 +1223,10 @@ namespace Sofia
             if (partesTabla != null && partesTabla.Length > 2 && partesTabla[0] == "40-25")
             {
                 C4025 c = new C4025();
-                return c.GetValores(partesTabla[1], Aislamiento, Trifasico, Unipolar, Cu);
+                double[] valores = c.GetValores(partesTabla[1], Aislamiento, Trifasico, Unipolar, Cu);
+                // Sections (column 1 of the material's rows) whose current reaches Amperios, smallest first.
+                return c.Datos.Where(d => d.Value[0].Value == (Cu ? "CU" : "AL")).Select(d => Utils.ConvertToDouble(d.Value[1].Value))
+                    .Where((seccion, i) => i < valores.Length && valores[i] >= Amperios).ToArray();
             }
 
             return new double[0];

@@ -311,6 +311,30 @@ namespace Sofia
         }
 
         /// <summary>
+        /// ITC-BT-06 grouping factor for aerial distribution cables laid side by side, chosen by
+        /// the number of circuits: 1 gives 1.0, 2 gives 0.89, 3 gives 0.80 and more give 0.75.
+        /// </summary>
+        private double FCTabla6()
+        {
+            double num = 1.0;
+            switch (this.cbNumeroCircuitos.Value)
+            {
+                case "1":
+                    break;
+                case "2":
+                    num *= 0.89;
+                    break;
+                case "3":
+                    num *= 0.8;
+                    break;
+                default:
+                    num *= 0.75;
+                    break;
+            }
+            return num;
+        }
+
+        /// <summary>
         /// Temperature factor that ignores the insulation selection. 40 is the reference and gives
         /// 1.0. Lower temperatures raise the factor and higher ones lower it, from 1.26 at 10 down
         /// to 0.77 at 60. Only multiples of 5 from 10 to 60 match; any other text returns 1.0.

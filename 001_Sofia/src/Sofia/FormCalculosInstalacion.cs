@@ -217,7 +217,7 @@ namespace Sofia
             cbResistividadTerreno.Items.Clear();
             // This is the default resistivity list. Distribution networks replace it below with
             // their own list and default.
-            cbResistividadTerreno.Items.AddRange(new object[] { 5.0, 0.7, 1.0, 1.5, 2.0, 2.5, 3.0});
+            cbResistividadTerreno.Items.AddRange(new object[] { 0.5, 0.7, 1.0, 1.5, 2.0, 2.5, 3.0});
             cbResistividadTerreno.Value = "2,5";
             if (rbRedDistribucion.Checked)
             {
@@ -306,9 +306,10 @@ namespace Sofia
 
                 MontarCBTemperaturaTierra();
             }
-            // Each branch above fills the list, so index 0 is always valid.
-            cbTipoInstalacion.SelectedIndex = 0;
+            // Each branch above fills the list, so index 0 is always valid. The key table is built
+            // first, so the handlers fired by the selection read the new list's keys.
             cbTipoInstalacion.ModoPropiedadValor = true;
+            cbTipoInstalacion.SelectedIndex = 0;
             // The ground resistivity and depth inputs are enabled only for buried installations.
             MontarCombosCaracteristicasTerreno(rbEnterrado.Checked);
             cbTipoInstalacion.Enabled = true;

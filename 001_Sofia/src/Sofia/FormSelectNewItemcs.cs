@@ -131,7 +131,7 @@ namespace Sofia
             }
             if (Circuito.Checked)
             {
-                return TElementoEsquema.Diferencia;
+                return TElementoEsquema.Circuito;
             }
             return TElementoEsquema.IGA;
 
@@ -139,6 +139,8 @@ namespace Sofia
 
         private void button2_Click(object sender, EventArgs e)
         {
+            // A bound list (Mono) keeps its current item selected, so the list is unbound first.
+            ListaMaestro.DataSource = null;
             ListaMaestro.SelectedIndex = -1;
             Close();
         }

@@ -36,6 +36,7 @@ namespace Sofia.VisualClassLibrary
         /// </summary>
         static Dictionary<string, DataFile> Header;
         byte[] Data;
+        DataGridView Grid;
 
         public ListaSeleccionManager(byte[] Data, string IDHelp)
         {
@@ -161,6 +162,7 @@ namespace Sofia.VisualClassLibrary
         /// </summary>
         public List<ListaSeleccionRow> Fill(DataGridView Grid)
         {
+            this.Grid = Grid;
             List<ListaSeleccionRow> registro = new List<ListaSeleccionRow>();
 
             bool Esquema = false;
@@ -197,6 +199,14 @@ namespace Sofia.VisualClassLibrary
             Grid.Columns[3].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
 
             return registro;
+        }
+
+        /// <summary>
+        /// The grid last filled by this list.
+        /// </summary>
+        public DataGridView GetGrid()
+        {
+            return Grid;
         }
 
         /// <summary>
