@@ -716,11 +716,16 @@ namespace Sofia
             }
 
             /// <summary>
-            /// Provincia (o isla) de presentación elegida en el asistente.
+            /// Provincia (o isla) de la instalación.
             /// </summary>
             public string ProvinciaCertificado()
             {
-                return this.GetValorString("CBPresentacion");
+                // Only Castilla y León and Andalucía choose their office (a province) in the
+                // wizard; the other regions keep the province the certificate already holds.
+                LugarCertificado lc = this.PresentacionCertificado();
+                if (lc == LugarCertificado.CastillaLeon || lc == LugarCertificado.Andalucia)
+                    return this.GetValorString("CBPresentacion");
+                return this.GetValorString("InstProvincia");
             }
 
             public bool Individual

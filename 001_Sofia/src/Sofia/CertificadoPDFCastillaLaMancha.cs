@@ -247,6 +247,11 @@ namespace Sofia
                     indEsquemaLineasCircuitos = 0;
                 }
             }
+            // onlyEsquemas starts at the schema page.
+            if (onlyEsquemas && Certificado.AccesoCertificado.ConMemoriaTecnica())
+            {
+                ind = pagina;
+            }
             while (ind <= paginasATratar)
             {
                 if (ind != indEsquemaUnifilarSencilla && ind != indEsquemaUnifilarDiferenciales && ind != indEsquemaLineasCircuitos && ind != indTiendaEnCasa1)

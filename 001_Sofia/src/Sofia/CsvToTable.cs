@@ -81,9 +81,9 @@ namespace Sofia
         {
             List<int> Encontrados = new List<int>();
 
-            // Only header rows whose index is a Params key are tested. The Contains filter checks
-            // Encontrados as it stands while items are added, so element 0 comes from the first
-            // matched header row.
+            // Only header rows whose index is a Params key are tested. Each row's matches are taken
+            // whole before they are added, so later rows add only columns an earlier row matched
+            // and element 0 comes from the first matched header row.
             int Sum = this.HeaderColumnas.Where(a =>
             {
                 Busqueda Param = BuscarEnParam(Params, a.Key);
@@ -91,7 +91,7 @@ namespace Sofia
                 if (Param != null)
                 {
                     Encontrados.AddRange(
-                        a.Value.Where(b => BuscarEnParam(Param, b.Value)).Select(c => c.Key).Where(b => (Encontrados.Count == 0) || Encontrados.Contains(b))
+                        a.Value.Where(b => BuscarEnParam(Param, b.Value)).Select(c => c.Key).Where(b => (Encontrados.Count == 0) || Encontrados.Contains(b)).ToList()
                     );
                     return true;
                 }

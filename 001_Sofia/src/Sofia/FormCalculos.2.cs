@@ -1211,7 +1211,8 @@ namespace Sofia
 
             var secciones = GetSeccionTabla(cbTipoInstalacion.XmlValue, coefio, rbUnipolar.Checked, rbTrifasico.Checked, cbMaterial.Text, GetMaterialAislaNormalizado(), cbMaterial.SelectedIndex == 0);
 
-            SeccIntensidad.Text = secciones.Length > 0 ? secciones[0].ToString() : "";
+            // Without a C4025 table (distribution networks) the section of the last table pass stands.
+            SeccIntensidad.Text = secciones.Length > 0 ? secciones[0].ToString() : tbSeccionMinima.Text;
         }
 
         private double[] GetSeccionTabla(string TablaInsta, double Amperios, bool Unipolar, bool Trifasico, string Material, string Aislamiento, bool Cu)
@@ -1269,9 +1270,9 @@ namespace Sofia
                 {
                     // Raises the installed section one list step at a time until the allowed
                     // length covers the line length. It stops at the last item even if the length
-                    // still falls short. It does nothing when no item is selected, so the length
-                    // shown is the one for the last section tried.
-                    while (longmax < Utils.ConvertToDouble(tbLongitud.Text) && CbSeccInstalada.SelectedIndex != -1 && CbSeccInstalada.SelectedIndex
+                    // still falls short. It does nothing when no item is selected or no drop percent
+                    // is chosen yet, so the length shown is the one for the last section tried.
+                    while (longmax < Utils.ConvertToDouble(tbLongitud.Text) && valor > 0 && CbSeccInstalada.SelectedIndex != -1 && CbSeccInstalada.SelectedIndex
                            < CbSeccInstalada.Items.Count - 1)
                     {
                         // Moving the selection changes CbSeccInstalada.Text, which the

@@ -438,6 +438,7 @@ namespace Sofia
             tbCDTreal_porcentaje.Text = (d * 100.0 / GetTensionLinea()).ToString("0.00");
             
             CalculoSeccPorIntensidad();
+            CalcularSeccYCaidaReal();
             MontarLongMax();
             /* Sección por caida */
             e = 1.0;
@@ -449,7 +450,8 @@ namespace Sofia
             // percentage of the line voltage. For example, with L=20, p=16 A, a=200, cosφ=1, s=3,
             // U=230 and a conductivity of 56: 64000 / 38640 ≈ 1.66. An empty percentage makes s
             // zero, and the double division then yields Infinity or NaN instead of throwing.
-            i = (longuitud * p * a * v) / (s * GetTensionLinea() * Conductividad());
+            // Three-phase lines take √3 (GetConstanteK) on top of a = 100.
+            i = (longuitud * p * a * v * GetConstanteK()) / (s * GetTensionLinea() * Conductividad());
             this.label3.Text = "Sección por cdt (" + Math.Round(i, 2).ToString() + ")";
             #region SECCION POR INTENSIDAD
             e = 1.0;

@@ -13,10 +13,14 @@ namespace SofiaUpLoadManager
         internal static Stream Decode(Stream Retorno)
         {
             MemoryStream Res1 = new MemoryStream();
+            // Leído por bloques y cerrado al terminar: en Mono, byte a byte sobre la respuesta HTTP
+            // es muy lento y una respuesta sin cerrar retiene la conexión (máximo 2 por servidor).
+            Retorno = new BufferedStream(Retorno);
             for (int Read = Retorno.ReadByte(); Read != -1; Read = Retorno.ReadByte())
             {
                 Res1.WriteByte((byte)Read);
             }
+            Retorno.Close();
             return Decode(Res1, "Sofia", "Certificado");
         }
 
