@@ -67,6 +67,7 @@ namespace Sofia.Tests
                 f.Show();
                 C<RadioButton>(f, "rbRedDistribucion").Checked = true;
                 C<RadioButton>(f, "rbEnterrado").Checked = true;
+                C<ComboBox>(f, "cbMaterial").SelectedIndex = 0;          // the aerial default has switched it to Al
                 C<ComboBox>(f, "cbAmperaje").SelectedIndex = 10;
                 C<ComboBox>(f, "cbTipoInstalacion").SelectedIndex = 1;
                 C<ComboBox>(f, "cbNumeroCircuitos").SelectedIndex = 2;

@@ -36,31 +36,45 @@ namespace Sofia.Tests
         }
 
         /// <summary>
-        /// Reads a certificate of that region into the main window and shows its page, as
-        /// LeerCertificado and Mostrar do.
+        /// Opens a certificate of that region and use in the main window, as Sofia.exe file does.
         /// </summary>
-        private CertificadoPag Abrir(string lugar, string tipo = "Individual", string uso = "1")
+        private CertificadoPag Abrir(string lugar, string tipo = "Individual", string uso = "1", string file = null)
         {
             if (Principal != null) Cerrar();
-            Principal = new FormPrincipal(new Mutex(false));
+            if (file == null)
+            {
+                file = StartTests.Certificado(Dir, tipo, lugar);
+                File.WriteAllText(file, File.ReadAllText(file).Replace("<CBUso>1<", "<CBUso>" + uso + "<"));
+            }
+            using (new Mensajes())
+                Principal = new FormPrincipal(new Mutex(false), file);
             Principal.Show();
-            Principal.Certificado.LoadFromFile(StartTests.Certificado(Dir, tipo, lugar));
-            Principal.Certificado.AddValue(CertificadoBase.SeccionDatosTecnicos, "UsoInstalacion", "CBUso", uso);
-            return Mostrar();
+            Application.DoEvents();
+            return Pagina();
         }
 
-        private CertificadoPag Mostrar()
+        private CertificadoPag Pagina()
         {
-            var panel = Principal.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2;
-            foreach (Control c in panel.Controls.Cast<Control>().ToList())
-            {
-                if (c is ISofiaConsitente) (c as ISofiaConsitente).SaveData();
-                c.Parent = null;
-            }
-            var Pag = new CertificadoPag(Principal, Principal.Certificado) { Parent = panel };
-            Pag.Refresh();
+            return Principal.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls.OfType<CertificadoPag>().Single();
+        }
+
+        /// <summary>
+        /// Leaves the page for another one of the tree and comes back to it.
+        /// </summary>
+        private CertificadoPag Volver()
+        {
+            var arbol = Principal.Controls.Find("Arbol", true).OfType<TreeView>().Single();
+            var nodos = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).ToList();
+            TreeNode pagina = arbol.SelectedNode ?? nodos.First(n => n.Text == "Certificado" || n.Text == "Certificado Base");
+            arbol.SelectedNode = nodos.First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
+            arbol.SelectedNode = pagina;
             Application.DoEvents();
-            return Pag;
+            return Pagina();
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
+        {
+            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
         }
 
         private static T Campo<T>(Control Pagina, string Nombre) where T : Control
@@ -79,38 +93,195 @@ namespace Sofia.Tests
         }
 
         [Fact]
-        public void DerivacionIndividualCalculaSeccionesYLongitudMaxima()
+        public void DerivacionIndividualCalculaPotenciaSeccionesYLongitudMaxima()
         {
             CertificadoPag Pag = Abrir("Madrid", uso: "6");
-            Campo<ComboBox>(Pag, "TensionLinea").SelectedIndex = 3;
+            Campo<ComboBox>(Pag, "TensionLinea").SelectedIndex = 3;   // 400/230, three-phase
             Campo<ComboBox>(Pag, "Amperaje").Text = "100";
-            Campo<ComboBox>(Pag, "cdtvPorcen").SelectedIndex = 1;    // 1 %
+            Campo<ComboBox>(Pag, "cdtvPorcen").SelectedIndex = 1;     // 1 %
             Campo<TextBox>(Pag, "edLongitud").Text = "30";
-            string[] n = { "TensionLinea", "Amperaje", "CbPotencia", "Cdtv", "SeccPorCaida", "SeccIntesidad", "CbSeccIntalada", "edLongMax", "cdtvreal", "EdDiamTubo", "cbFusible", "CBConducProtect", "CbTipoInstalacion", "RBUnipolar", "CosFI" };
-            File.WriteAllText("/tmp/cp_vals.txt", string.Join("\n", n.Select(x => x + "=" + Campo<Control>(Pag, x).Text)));
+            // P = 400 × 100 × √3 / 1000; drop allowed 400 × 1 %
+            Assert.Equal("69,28", Campo<ComboBox>(Pag, "CbPotencia").Text);
+            Assert.Equal("4,00", Campo<TextBox>(Pag, "Cdtv").Text);
+            // by drop: 100 × 30 × 69,28 × 1000 / (400² × 1 × 48) = 27,06 -> 35
+            Assert.Equal("35", Campo<TextBox>(Pag, "SeccPorCaida").Text);
+            // by current: tube, single-core PVC, three loaded conductors: 110 A >= 100 A -> 35
+            Assert.Equal("35", Campo<TextBox>(Pag, "SeccIntesidad").Text);
+            Assert.Equal("35", Campo<ComboBox>(Pag, "CbSeccIntalada").Text);
+            // real drop: 100 × 30 × 69280 / (48 × 35 × 400²) % of 400 V
+            Assert.Equal("3,09", Campo<TextBox>(Pag, "cdtvreal").Text);
+            // max length: 1 × 48 × 35 × 400² / (100 × 69,28 × 1000), truncated
+            Assert.Equal("38,79", Campo<TextBox>(Pag, "edLongMax").Text);
+            Assert.Equal("75", Campo<ComboBox>(Pag, "EdDiamTubo").Text);
+            Assert.Equal("100", Campo<ComboBox>(Pag, "cbFusible").Text);
+            Assert.Equal("35", Campo<ComboBox>(Pag, "CBConducProtect").Text);
+
+            // A longer line needs a larger section: 60 m -> 54,12 mm² -> 70, and the protective
+            // conductor follows it.
+            Campo<TextBox>(Pag, "edLongitud").Text = "60";
+            Assert.Equal("70", Campo<ComboBox>(Pag, "CbSeccIntalada").Text);
+            Assert.Equal("70", Campo<ComboBox>(Pag, "CBConducProtect").Text);
+            // Forced, the protective conductor may be half the phase section, and no less.
+            Campo<CheckBox>(Pag, "CbForzarCondProtec").Checked = true;
+            Campo<ComboBox>(Pag, "CBConducProtect").Text = "25";
+            Assert.Equal("35", Campo<ComboBox>(Pag, "CBConducProtect").Text);
+            Campo<CheckBox>(Pag, "CbForzar").Checked = true;
+            Campo<ComboBox>(Pag, "CbSeccIntalada").Text = "95";
+            Assert.Equal("95", Campo<ComboBox>(Pag, "CbSeccIntalada").Text);
+            Assert.Equal("50", Campo<ComboBox>(Pag, "CBConducProtect").Text);
         }
 
         [Fact]
-        public void Explorar()
+        public void CadaRegionMuestraSusCampos()
         {
-            var sb = new System.Text.StringBuilder();
-            string[] w = { "PotAmpModif", "InstProvincia", "label8", "EdCUPS", "tbPotenciaRealPrevista", "panel3", "cbSobretensiones", "panelSuministroCanarias", "EdPotAInsta", "GBProyectoCAT", "CBMod1", "CbMaterialAislaIndv", "CBTIpoAnd", "CBIndustrial", "Notificaciones", "OrgInpescFav", "BtCopiar", "label46", "MOhmAsila" };
-            foreach (string tipo in new[] { "Individual", "Bloque" })
-            foreach (string lugar in new[] { "Madrid", "CastillaMancha", "CastillaLeon", "Andalucia", "Canarias", "Cataluña", "Ceuta" })
+            var Pag = Abrir("Madrid");
+            Assert.Equal("Comunidad de Madrid", Campo<Control>(Pag, "textComunidadAutonoma").Text);
+            Assert.False(Visible(Pag, "InstProvincia"));
+            Assert.Equal("MADRID", Campo<Control>(Pag, "InstProvincia").Text);
+            Assert.True(Visible(Pag, "PotAmpModif"));
+            Pag = Abrir("CastillaMancha");
+            Assert.True(Visible(Pag, "EdCUPS"));
+            Assert.Equal("999999", Campo<Control>(Pag, "MOhmAsila").Text);
+            Pag = Abrir("CastillaLeon");
+            Assert.True(Visible(Pag, "CBIndustrial"));
+            Pag = Abrir("Andalucia");
+            Assert.True(Visible(Pag, "CBMod1"));
+            Assert.True(Visible(Pag, "CBTIpoAnd"));
+            Assert.True(Visible(Pag, "CbMaterialAislaIndv"));
+            Pag = Abrir("Canarias");
+            Assert.Equal("Isla", Campo<Control>(Pag, "label8").Text);
+            Assert.True(Visible(Pag, "panel3"));
+            Assert.True(Visible(Pag, "panelSuministroCanarias"));
+            Pag = Abrir("Cataluña");
+            Assert.True(Visible(Pag, "EdPotAInsta"));
+            Assert.Equal("Empresa comercializadora", Campo<Control>(Pag, "OrgInpescFav").Text);
+            Pag = Abrir("Ceuta");
+            Assert.Equal("CEUTA", Campo<Control>(Pag, "InstProvincia").Text);
+        }
+
+        [Fact]
+        public void BloqueCopiaLoQueMuestraASusCertificados()
+        {
+            // A block certificate has no calculations tab and offers the copy to its units.
+            CertificadoPag Pag = Abrir("Madrid", "Bloque");
+            Assert.Empty(Pag.Controls.Find("DatosCalculos", true));
+            Assert.True(Visible(Pag, "BtCopiar"));
+            Campo<Control>(Pag, "NomTitular").Text = "Comunidad Alcalá 3";
+            using (new Mensajes(DialogResult.Yes))
+                Campo<Button>(Pag, "BtCopiar").PerformClick();
+            var bloques = Principal.Certificado.AccesoCertificado.getNumCerBloques();
+            Assert.Equal(2, bloques.Count);
+            foreach (System.Xml.XmlNode b in bloques)
+                Assert.Equal("Comunidad Alcalá 3", Principal.Certificado.AccesoCertificado.GetValorString(b.Name, "NomTitular"));
+        }
+
+        [Fact]
+        public void InstalacionYTitularSeGuardanYSeLeenDeSusFicheros()
+        {
+            CertificadoPag Pag = Abrir("Madrid");
+            Campo<Control>(Pag, "NomVia").Text = "Alcalá";
+            Campo<Control>(Pag, "NumCP").Text = "28014";
+            Campo<Control>(Pag, "NomTitular").Text = "Luis Gómez";
+            Campo<Control>(Pag, "CIF").Text = "12345678";
+            Assert.Equal("(Z)", Campo<Control>(Pag, "LabTitularNif").Text);
+            string insta = Path.Combine(Dir, "a.xinsta"), tit = Path.Combine(Dir, "a.xtit");
+            // What "Guardar..." and "Buscar..." of each group run once the file is chosen.
+            Principal.Certificado.SaveXml(insta, "Instalacion", Campo<Control>(Pag, "Instalacion").Controls);
+            Principal.Certificado.SaveXml(tit, "Titular", Campo<Control>(Pag, "Titular").Controls);
+
+            Pag = Abrir("Madrid");
+            Assert.Equal("Ana Pérez", Campo<Control>(Pag, "NomTitular").Text);
+            Principal.Certificado.LeerXml(insta, "Instalacion", Campo<Control>(Pag, "Instalacion").Controls);
+            Principal.Certificado.LeerXml(tit, "Titular", Campo<Control>(Pag, "Titular").Controls);
+            Assert.Equal("Alcalá", Campo<Control>(Pag, "NomVia").Text);
+            Assert.Equal("28014", Campo<Control>(Pag, "NumCP").Text);
+            Assert.Equal("Luis Gómez", Campo<Control>(Pag, "NomTitular").Text);
+            Assert.Equal("12345678", Campo<Control>(Pag, "CIF").Text);
+        }
+
+        [Fact]
+        public void DiferencialesMasYMenosLlevanLaCuentaYSeConservan()
+        {
+            CertificadoPag Pag = Abrir("Cataluña");
+            var Grid = Campo<DataGridView>(Pag, "GridIntDifCata");
+            int n = Grid.Rows.Count;
+            Assert.True(Visible(Pag, "btAddDif"));
+            Campo<Button>(Pag, "btAddDif").PerformClick();
+            Campo<Button>(Pag, "btAddDif").PerformClick();
+            Assert.Equal(n + 2, Principal.Certificado.numero_diferenciales);
+            Assert.Equal("DIF" + (n + 2), Grid.Rows[n + 1].Cells[0].Value);
+            Assert.Equal("40", Grid.Rows[n + 1].Cells["ColIntensidad"].Value);
+            Grid.CurrentCell = Grid.Rows[n].Cells[0];
+            Campo<Button>(Pag, "btSubDif").PerformClick();
+            Assert.Equal(n + 1, Principal.Certificado.numero_diferenciales);
+
+            Pag = Volver();
+            Assert.Equal(n + 1, Campo<DataGridView>(Pag, "GridIntDifCata").Rows.Count);
+            Assert.Equal(n + 1, Principal.Certificado.numero_diferenciales);
+        }
+
+        [Fact]
+        public void LosValoresSeGuardanAlSalirYSeMuestranAlVolver()
+        {
+            CertificadoPag Pag = Abrir("Madrid", uso: "6");
+            Campo<ComboBox>(Pag, "TensionLinea").SelectedIndex = 3;
+            Campo<ComboBox>(Pag, "Amperaje").Text = "63";
+            Campo<TextBox>(Pag, "edLongitud").Text = "25";
+            Campo<Control>(Pag, "NomVia").Text = "Mayor";
+            Campo<Control>(Pag, "NombreInstalador").Text = "Instalaciones Sur";
+            Campo<Control>(Pag, "ObsCertificado").Text = "Sin observaciones";
+            Pag = Volver();
+            Assert.Equal("400230=400/230", Campo<Control>(Pag, "TensionLinea").Text);
+            Assert.Equal("63", Campo<Control>(Pag, "Amperaje").Text);
+            Assert.Equal("25", Campo<Control>(Pag, "edLongitud").Text);
+            Assert.Equal("Mayor", Campo<Control>(Pag, "NomVia").Text);
+            Assert.Equal("Instalaciones Sur", Campo<Control>(Pag, "NombreInstalador").Text);
+
+            // The certificate file keeps them too, and "Leer datos" takes the observations of
+            // another (partial) certificate.
+            string file = Path.Combine(Dir, "b.xsofia");
+            Principal.Certificado.SaveToFile(file);
+            Pag = Abrir("Madrid");
+            Principal.Certificado.LeerXmlParcial(file, "ObsercionesCertificado", Campo<Control>(Pag, "ObsercionesCertificado").Controls);
+            Assert.Equal("Sin observaciones", Campo<Control>(Pag, "ObsCertificado").Text);
+            Pag = Abrir(null, file: file);
+            Assert.Equal("63", Campo<Control>(Pag, "Amperaje").Text);
+            Assert.Equal("Mayor", Campo<Control>(Pag, "NomVia").Text);
+        }
+
+        /// <summary>
+        /// The help buttons open their list; the chosen row's code goes into the field.
+        /// </summary>
+        [Fact]
+        public void AyudasPonenElCodigoElegido()
+        {
+            CertificadoPag Pag = Abrir("Madrid", uso: "6");
+            using (var Reloj = new System.Windows.Forms.Timer { Interval = 50 })
             {
-                try
+                string Codigo = null;
+                int Filas = 0;
+                Reloj.Tick += (s, e) =>
                 {
-                    CertificadoPag Pag = Abrir(lugar, tipo);
-                    sb.Append(tipo + " " + lugar + ": " + Principal.Certificado.AccesoCertificado.PresentacionCertificado() + " " + Campo<Control>(Pag, "textComunidadAutonoma").Text + "\n");
-                    foreach (string x in w)
+                    foreach (FormListaSeleccion f in Application.OpenForms.OfType<FormListaSeleccion>().ToList())
                     {
-                        var f = Pag.Controls.Find(x, true);
-                        sb.Append("   " + x + "=" + (f.Length == 0 ? "-" : Visible(Pag, x) + " " + f[0].Text) + "\n");
+                        var Grid = Campo<DataGridView>(f, "Grid");
+                        Filas = Grid.Rows.Count;
+                        Grid.CurrentCell = Grid.Rows.Cast<DataGridViewRow>().First(r => ((ListaSeleccionRow)r.DataBoundItem).Codigo == Codigo).Cells[0];
+                        f.DialogResult = DialogResult.OK;
                     }
-                }
-                catch (Exception e) { sb.Append(tipo + " " + lugar + " EXC " + e + "\n"); }
+                };
+                Reloj.Start();
+                Codigo = "ENTR.";
+                Assert.True(Visible(Pag, "helpITCBT20"));
+                Campo<Button>(Pag, "helpITCBT20").PerformClick();
+                Assert.True(Filas > 1);
+                Assert.True(Campo<RadioButton>(Pag, "Tubo").Checked);
+                Assert.Equal("ENTR.", ((ComboBoxEx)Campo<Control>(Pag, "CbTipoInstalacion")).XmlValue);
+                Codigo = "TN-S";
+                Assert.True(Visible(Pag, "helpSisConMasas"));
+                Campo<Button>(Pag, "helpSisConMasas").PerformClick();
+                Assert.Equal("TN-S", ((ComboBoxEx)Campo<Control>(Pag, "Distribucion")).XmlValue);
             }
-            File.WriteAllText("/tmp/cp_explore.txt", sb.ToString());
         }
     }
 }

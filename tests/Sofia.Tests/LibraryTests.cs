@@ -15,24 +15,32 @@ namespace Sofia.Tests
     public class LibraryTests
     {
         /// <summary>
-        /// Clicks a help button and, in the list it opens, chooses the row with that code and accepts.
+        /// Answers the dialogs a page opens: in a help list, chooses the row with this code and accepts; closes any
+        /// other modal box (the evaluation notice).
         /// </summary>
-        private static void Elegir(Control pagina, string boton, string codigo)
+        private static void Responder(string codigo)
         {
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                FormListaSeleccion lista = Application.OpenForms.OfType<FormListaSeleccion>().FirstOrDefault();
-                if (lista == null) return;
-                t.Stop();
+                FormListaSeleccion lista = f as FormListaSeleccion;
+                if (lista == null) { f.Close(); continue; }
                 DataGridView grid = lista.Lista.GetGrid();
                 DataGridViewRow fila = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((ListaSeleccionRow)r.DataBoundItem).Codigo == codigo);
                 if (fila != null) grid.CurrentCell = fila.Cells[0];
                 lista.DialogResult = fila != null ? DialogResult.OK : DialogResult.Cancel;
-            };
-            t.Start();
-            ((Button)pagina.Controls.Find(boton, true).Single()).PerformClick();
-            t.Stop();
+            }
+        }
+
+        private static void Elegir(Control pagina, string boton, string codigo, System.Windows.Forms.Timer t)
+        {
+            Button b = (Button)pagina.Controls.Find(boton, true).Single();
+            for (Control c = b; c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+            t.Tag = codigo;
+            b.PerformClick();
         }
 
         [Fact]
@@ -40,6 +48,9 @@ namespace Sofia.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "sofia-lib-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) => Responder((string)t.Tag);
+            t.Start();
             var form = new FormPrincipal(new Mutex(false), StartTests.Certificado(dir, "Individual"));
             try
             {
@@ -47,19 +58,20 @@ namespace Sofia.Tests
                 Application.DoEvents();
                 Control pagina = form.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls[0];
                 Assert.IsType<CertificadoPag>(pagina);
-                Elegir(pagina, "HelpBtBTV", "4");
+                Elegir(pagina, "HelpBtBTV", "4", t);
                 Assert.Equal("4", ((ComboBoxEx)pagina.Controls.Find("BTV", true)[0]).XmlValue);
-                Elegir(pagina, "helpITCBT20", "BANDJ.");
+                Elegir(pagina, "helpITCBT20", "BANDJ.", t);
                 Assert.Equal("BANDJ.", ((ComboBoxEx)pagina.Controls.Find("CbTipoInstalacion", true)[0]).XmlValue);
 
                 var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
                 arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
                 pagina = form.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls[0];
-                Elegir(pagina, "helpButtom1", "3");
+                Elegir(pagina, "helpButtom1", "3", t);
                 Assert.Equal("3", ((ComboBoxEx)pagina.Controls.Find("CbUbica", true)[0]).XmlValue);
             }
             finally
             {
+                t.Stop();
                 FormPrincipal.AutoUpdate = true;
                 form.Close();
                 form.Dispose();
@@ -128,6 +140,30 @@ namespace Sofia.Tests
         }
 
         [Fact]
+        public void ComboBoxColumnEx_EditaLaCeldaConLosValoresDeSuFila()
+        {
+            // As MTD5's grids: the column asks for each row's items through OnNeedData.
+            using (Form f = new Form())
+            {
+                DataGridView g = new DataGridView();
+                ComboBoxColumnEx col = new ComboBoxColumnEx { Name = "Tension" };
+                col.OnNeedData += (object s, DataGridViewCellEventArgs e, out object[] v) => { v = new object[] { "230", "400" }; };
+                g.Columns.Add(col);
+                f.Controls.Add(g);
+                f.Show();
+                g.CurrentCell = g.Rows[0].Cells[0];
+                Assert.True(g.BeginEdit(true));
+                ComboBoxEditingControl cb = Assert.IsType<ComboBoxEditingControl>(g.EditingControl);
+                cb.SelectedIndex = 1;
+                g.EndEdit();
+                Assert.Equal("400", g.Rows[0].Cells[0].Value);
+                g.CurrentCell = g.Rows[0].Cells[0];
+                g.BeginEdit(true);
+                Assert.Equal(1, ((ComboBoxEditingControl)g.EditingControl).SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void ConvertToDouble_LeeComaYPunto()
         {
             Assert.Equal(1.5, Utils.ConvertToDouble("1,5"));
@@ -169,7 +205,7 @@ namespace Sofia.Tests
         }
 
         [Fact]
-        public void ListaSeleccion_CargaLasListasYPoneElCodigoEnElCombo()
+        public void ListaSeleccion_CargaCadaListaQueAbreElPrograma()
         {
             foreach (string id in new[] { "1", "12", "13", "16", "SisCxmas", "Enlace", "Contador" })
             {
@@ -180,22 +216,6 @@ namespace Sofia.Tests
                     Assert.True(grid.Rows.Count > 1, id);
                     Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.False(string.IsNullOrEmpty(((ListaSeleccionRow)r.DataBoundItem).Codigo)));
                 }
-            }
-
-            // As helpITCBT20 on CertificadoPag: the chosen row's code goes into CbTipoInstalacion.
-            using (FormListaSeleccion lista = new FormListaSeleccion())
-            {
-                lista.Title = "Instalación de enlace (ITC-BT-20)";
-                lista.LoadGrid("Enlace");
-                DataGridView grid = lista.Lista.GetGrid();
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((ListaSeleccionRow)r.DataBoundItem).Codigo == "BANDJ.").Cells[0];
-                ComboBoxEx cb = new ComboBoxEx();
-                cb.Items.AddRange(new object[] { "T.P.=Bajo Tubo Protector", "BANDJ.=En bandeja" });
-                cb.ModoPropiedadValor = true;
-                lista.Selected(cb);
-                Assert.Equal("BANDJ.", lista.Selected().Codigo);
-                Assert.Equal("BANDJ.", cb.XmlValue);
-                Assert.Equal(1, cb.SelectedIndex);
             }
         }
     }

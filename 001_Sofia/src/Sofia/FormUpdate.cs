@@ -71,7 +71,8 @@ namespace Sofia
             // ignored so that Close still runs.
             if (!String.IsNullOrEmpty(RunApp))
             {
-                System.Diagnostics.Process.Start(RunApp);
+                // Separadores del sistema: en Mono la carpeta del programa se deduce de esta ruta.
+                System.Diagnostics.Process.Start(RunApp.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             }
 
             if (CbVerNotas.Checked)

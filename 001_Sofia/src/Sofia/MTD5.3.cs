@@ -297,12 +297,20 @@ namespace Sofia
 			catch { }
 		}
 
+		/// <summary>
+		/// Lista de sistemas de instalación (ITC-BT-20); el código elegido pasa a la columna Tipo
+		/// de la fila seleccionada.
+		/// </summary>
 		private void Ayuda_Click(object sender, EventArgs e)
 		{
+			DataGridView Grid = MenuEliminacionLinea.SourceControl as DataGridView;
 			FormListaSeleccion lt = new FormListaSeleccion();
 			lt.Title = "Sistemas de instalación (ITC-BT-20)";
 			lt.LoadGrid("Enlace");
-			lt.ShowDialog();
+			if (lt.ShowDialog() == DialogResult.OK && lt.Selected() != null && Grid != null && Grid.CurrentRow != null && !Grid.CurrentRow.IsNewRow)
+			{
+				Grid.CurrentRow.Cells[(int)ColCircuito.ColTipo].Value = lt.Selected().Codigo;
+			}
 		}
 
 		/// <summary>

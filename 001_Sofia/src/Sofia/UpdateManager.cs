@@ -368,7 +368,8 @@ namespace Sofia
                 RenombrarFicheros();
 
                 Process proc = new Process();
-                ProcessStartInfo procStartInfo = new ProcessStartInfo(UpdateManager.PathUpdate + "Sofia.exe", "/UPDATE");
+                // Separadores del sistema: en Mono la carpeta del programa se deduce de esta ruta.
+                ProcessStartInfo procStartInfo = new ProcessStartInfo((UpdateManager.PathUpdate + "Sofia.exe").Replace('\\', Path.DirectorySeparatorChar), "/UPDATE");
                 procStartInfo.UseShellExecute = true;
                 proc.StartInfo = procStartInfo;
                 proc.Start();

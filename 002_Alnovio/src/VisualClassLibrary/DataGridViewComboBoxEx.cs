@@ -127,13 +127,19 @@ namespace Sofia.VisualClassLibrary
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue,
             DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell puts its own text box in place of the editing control; there
+            // BeginEdit itself hands the grid, row, style and value to the combo.
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
 
             // Setup runs only when the cell has a value; empty cells get it in
             // PrepareEditingControlForEdit.
             ComboBoxEditingControl CBEX = this.DataGridView.EditingControl as ComboBoxEditingControl;
             if (CBEX != null && this.Value != null)
             {
+                CBEX.EditingControlDataGridView = this.DataGridView;
                 CBEX.MontarCombo();
                 CBEX.Text = this.Value.ToString(); 
             }
