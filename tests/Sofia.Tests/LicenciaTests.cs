@@ -25,9 +25,10 @@ namespace Sofia.Tests
             // The runner shadow-copies the assemblies: the build folder is the CodeBase one, and the
             // volume-serial stand-in must sit beside the copy of Sofia.exe that runs.
             string bin = Path.GetDirectoryName(new Uri(typeof(FormUpdate).Assembly.CodeBase).LocalPath);
+            string stubs = Path.GetFullPath(Path.Combine(bin, "../../../../../stubs"));
             string sombra = Path.GetDirectoryName(typeof(FormUpdate).Assembly.Location);
             if (!File.Exists(Path.Combine(sombra, "libkernel32.so")))
-                File.Copy(Path.Combine(bin, "libkernel32.so"), Path.Combine(sombra, "libkernel32.so"));
+                File.Copy(Path.Combine(stubs, "kernel32/libkernel32.so"), Path.Combine(sombra, "libkernel32.so"));
             Nueva = Path.Combine(Dir, "nueva");
             Directory.CreateDirectory(Nueva);
             foreach (string f in Directory.GetFiles(bin))
@@ -38,7 +39,7 @@ namespace Sofia.Tests
             l.Start();
             int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            string exe = Path.GetFullPath(Path.Combine(bin, "../../../../../stubs/SofiaServer/bin/Debug/net48/SofiaServer.exe"));
+            string exe = Path.Combine(stubs, "SofiaServer/bin/Debug/net48/SofiaServer.exe");
             Servidor = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + puerto + " 2.01.8 \"" + Nueva + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             Servidor.OutputDataReceived += (s, e) => { };
             Servidor.BeginOutputReadLine();
@@ -101,11 +102,25 @@ namespace Sofia.Tests
         [Fact]
         public void RegistroRechazadoNoDejaLicencia()
         {
-            var licencia = new ControlLicencias();
-            var ex = Assert.Throws<Exception>(() => licencia.Licenciar("7K2Q-ABCD-EFGH-9XYZ-MNOP"));
-            Assert.Equal("F00F-ERROR-0001", ex.Message);
-            Assert.False(File.Exists(Path.Combine(Application.StartupPath, "Licencia.bin")));
-            Assert.True(new ControlLicencias().Demo);
+            // Menu "Registrar Sofía...": the six boxes, then Registrar; the stand-in refuses every key.
+            using (var frm = new FormRegistro(new ControlLicencias()))
+            using (var mensajes = new Mensajes())
+            {
+                frm.Show();
+                string[] cajas = { "EdKey", "textBox1", "textBox2", "textBox3", "textBox4", "textBox5" };
+                string[] clave = "7K2Q-ABCD-EFGH-9XYZ-MNOP-3ZG4".Split('-');
+                for (int i = 0; i < 6; i++)
+                    ((TextBox)frm.Controls.Find(cajas[i], false)[0]).Text = clave[i];
+                typeof(FormRegistro).GetMethod("EdKey_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+                var registrar = (Button)frm.Controls.Find("btRegistro", false)[0];
+                Assert.True(registrar.Enabled);
+                registrar.PerformClick();
+
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                Assert.Contains("Código de error: F00F-ERROR-0001", Assert.Single(mensajes.Textos));
+                Assert.False(File.Exists(Path.Combine(Application.StartupPath, "Licencia.bin")));
+                Assert.True(new ControlLicencias().Demo);
+            }
         }
 
         [Fact]

@@ -69,7 +69,7 @@ namespace Sofia
         {
             this.btRegistro.Enabled = false;
 
-            if (this.textBox1.Text.Length == 4 && this.textBox2.Text.Length == 4 && this.textBox3.Text.Length == 4 && this.textBox4.Text.Length == 4 && this.textBox5.Text.Length == 4)
+            if (this.EdKey.Text.Length == 4 && this.textBox1.Text.Length == 4 && this.textBox2.Text.Length == 4 && this.textBox3.Text.Length == 4 && this.textBox4.Text.Length == 4 && this.textBox5.Text.Length == 4)
             {
                 this.btRegistro.Enabled = this.Licencia.GetCheck(this.GetLicenciaText(), this.textBox5.Text);
             }
