@@ -35,7 +35,7 @@ namespace Sofia.Tests
         [Fact]
         public void GrabarYBuscarInstaladorDesdeLaPaginaYElMenu()
         {
-            var cierre = PantallasTests.CerrarMensajes();
+            var cierre = new Mensajes();
             var form = new FormPrincipal(new Mutex(false), StartTests.Certificado(Dir, "Individual"));
             form.Show();
             Application.DoEvents();

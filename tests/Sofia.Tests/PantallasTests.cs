@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Sofia.Tests
@@ -84,17 +83,6 @@ namespace Sofia.Tests
             Assert.Equal("", HttpHelper.HttpUploadFile(url, new[] { xml }, new[] { "xsofia" }, new[] { "application/xml" }, new NameValueCollection()));
         }
 
-        /// <summary>
-        /// Closes the message boxes a click opens (their modal loop runs this timer).
-        /// </summary>
-        internal static Timer CerrarMensajes()
-        {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-            t.Start();
-            return t;
-        }
-
         [Fact]
         public void TramitarTALRITECSubeElCertificadoLaLicenciaYLosAdjuntos()
         {
@@ -106,8 +94,8 @@ namespace Sofia.Tests
             new ControlLicencias();
             string cuerpo = null;
             Task servido;
-            Registry.SetValue(@"HKEY_CURRENT_USER\SOFIA3", "GestoriaURL", Servir(Encoding.UTF8.GetBytes("ocupado"), (t, c) => cuerpo = c, out servido));
-            var cierre = CerrarMensajes();
+            Properties.Settings.Default["UrlGestoria"] = Servir(Encoding.UTF8.GetBytes("ocupado"), (t, c) => cuerpo = c, out servido);
+            var cierre = new Mensajes();
             try
             {
                 var form = new FormTramitarTALRITEC(cert);
@@ -128,7 +116,7 @@ namespace Sofia.Tests
             {
                 cierre.Dispose();
                 CertificadoBase.backupFileName = anterior;
-                Registry.CurrentUser.OpenSubKey("SOFIA3", true).DeleteValue("GestoriaURL", false);
+                Properties.Settings.Default.Reload();
             }
         }
 

@@ -17,8 +17,7 @@ public partial class FormTramitarTALRITEC : Form {
 	private const string contactEmail = "ContactEmail";
 	private const string contactPhone = "ContactPhone";
 
-	// The value GestoriaURL of the same key, when present, points the form at another server.
-	private readonly string baseURL = (Registry.GetValue(keyName, "GestoriaURL", null) ?? "https://www.gestoria-ejemplo.example/sofia-online/certificados/").ToString();
+	private readonly string baseURL = Properties.Settings.Default.UrlGestoria;
 	private const string uploadService = "upload.php";
 	private const string submitService = "submit.php";
 	private const long TWO_MiB = 2 * 1024 * 1024;

@@ -24,5 +24,17 @@ namespace Sofia.Properties {
                 return ((string)(this["UrlServidor"]));
             }
         }
+
+        /// <summary>
+        /// Servidor de la gestoría a la que FormTramitarTALRITEC envía los certificados.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.gestoria-ejemplo.example/sofia-online/certificados/")]
+        public string UrlGestoria {
+            get {
+                return ((string)(this["UrlGestoria"]));
+            }
+        }
     }
 }
