@@ -454,6 +454,8 @@ namespace Sofia
             }
 
             // Buscar si hay actualizaciones
+            this.EtiquetaAccion.Visible = true;
+            this.EtiquetaAccion.Text = "Buscando actualizaciones...";
             this.Actualizador.RunWorkerAsync();
             
             // Buscar instaladores renovables en un hilo
@@ -678,8 +680,6 @@ namespace Sofia
         /// </summary>
         private void Actualizador_DoWork(object sender, DoWorkEventArgs e)
         {
-            this.EtiquetaAccion.Visible = true;
-            this.EtiquetaAccion.Text = "Buscando actualizaciones...";
             e.Result = new UpdateManager(FormPrincipal.Licencia).BuscarNuevaVersion(this.EtiquetaAccion);
         }
 

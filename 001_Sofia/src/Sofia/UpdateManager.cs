@@ -160,7 +160,7 @@ namespace Sofia
                 {
                     if (String.IsNullOrEmpty(actual) || esVersionMasActual(actual, version))
                     {
-                        Label.Text = "Descargando actualización...";
+                        Avisar(Label, "Descargando actualización...");
                         return Descargar(FileUpdate);
                     }
                 }
@@ -174,9 +174,20 @@ namespace Sofia
             }
             catch (Exception)
             {
-                Label.Text = "";
+                Avisar(Label, "");
             }
             return null;
+        }
+
+        /// <summary>
+        /// La búsqueda corre en un hilo de trabajo: la etiqueta se cambia en el hilo de su barra.
+        /// </summary>
+        private static void Avisar(ToolStripStatusLabel Label, string Texto)
+        {
+            if (Label.Owner != null && Label.Owner.InvokeRequired)
+                Label.Owner.BeginInvoke((MethodInvoker)delegate { Label.Text = Texto; });
+            else
+                Label.Text = Texto;
         }
 
         /// <summary>
