@@ -1,5 +1,8 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Sofia.VisualClassLibrary;
 using Xunit;
@@ -23,6 +26,11 @@ namespace Sofia.Tests
             Application.DoEvents();
             Campo<ComboBoxEx>(frm, "LugarCertificado").SelectedIndex = region;
             return frm;
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
+        {
+            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
         }
 
         private static void Siguiente(FormAsistente frm, string panel)
@@ -91,6 +99,19 @@ namespace Sofia.Tests
                 Assert.Equal("1", acc.GetValorString("NumGarajes"));
                 Assert.Equal("0", acc.GetValorString("NumLocales"));
             }
+
+            // A modification lists only general services in the tree, always with one node.
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xsofia");
+            cert.SaveToFile(file);
+            using (new Mensajes())
+            using (var form = new FormPrincipal(new Mutex(false), file))
+            {
+                var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
+                var bloques = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).Where(n => n.Tag is CertificadoNodo).ToList();
+                Assert.Equal(new[] { "Servicios generales" }, bloques.Select(n => n.Text.Trim()));
+                Assert.Contains(arbol.Nodes.Cast<TreeNode>().SelectMany(Todos), n => n.Text == "Certificado Base");
+            }
+            File.Delete(file);
         }
     }
 }
