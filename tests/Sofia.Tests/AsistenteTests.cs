@@ -113,5 +113,37 @@ namespace Sofia.Tests
             }
             File.Delete(file);
         }
+
+        [Fact]
+        public void NuevoNoTomaLosValoresDeLaPaginaAbierta()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (new Mensajes())
+            using (var form = new FormPrincipal(new Mutex(false), StartTests.Certificado(dir, "Individual")))
+            using (var Reloj = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                form.Show();
+                var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
+                arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
+                Application.DoEvents();
+                form.Controls.Find("EdPlantas", true).Single().Text = "5";
+
+                // Fichero > Nueva certificación, Madrid individual, Siguiente until Finalizar.
+                Reloj.Tick += (s, e) =>
+                {
+                    foreach (FormAsistente frm in Application.OpenForms.OfType<FormAsistente>().ToList())
+                        Campo<Asistente>(frm, "Asistente").DoSiguienteClick();
+                };
+                Reloj.Start();
+                form.Nuevo();
+                Reloj.Stop();
+                Assert.Equal("", form.Certificado.AccesoCertificado.GetValorString("EdPlantas"));
+                FormPrincipal.AutoUpdate = true;
+                form.Close();
+                FormPrincipal.AutoUpdate = false;
+            }
+            Directory.Delete(dir, true);
+        }
     }
 }

@@ -177,6 +177,8 @@ namespace Sofia
                     CertificadoPag NuevoControl = this.MontarEsquemaCertificado();
 
                     // Montar un control de cada tipo en el panel de la derecha
+                    // (el asistente ya ha borrado el certificado: la página anterior no graba en él)
+                    CertificadoBase.DisableSave = true;
                     this.Mostrar(NuevoControl);
 
                     // Habilitar el menu grabar
