@@ -131,6 +131,36 @@ namespace Sofia.Tests
             Assert.Equal("50", Campo<ComboBox>(Pag, "CBConducProtect").Text);
         }
 
+        /// <summary>
+        /// A choice from a list recomputes at once, and cos φ put back to 1 on leaving its field
+        /// gives back the power for 1.
+        /// </summary>
+        [Fact]
+        public void ListasYCosFiRecalculanAlCambiar()
+        {
+            CertificadoPag Pag = Abrir("Madrid", uso: "6");
+            Campo<ComboBox>(Pag, "TensionLinea").SelectedIndex = 3;   // 400/230
+            Campo<ComboBox>(Pag, "Amperaje").Text = "63";             // 43,65 kW
+            Campo<TextBox>(Pag, "edLongitud").Text = "20";
+            Campo<ComboBox>(Pag, "cdtvPorcen").SelectedIndex = 2;     // 1,5 %
+            // drop allowed 400 × 1,5 %; by drop: 100 × 20 × 43,65 × 1000 / (400² × 1,5 × 48) = 7,58 -> 10
+            Assert.Equal("6,00", Campo<TextBox>(Pag, "Cdtv").Text);
+            Assert.Equal("10", Campo<TextBox>(Pag, "SeccPorCaida").Text);
+            Assert.Equal("42,22", Campo<TextBox>(Pag, "edLongMax").Text);
+            Campo<ComboBox>(Pag, "CGP").SelectedIndex = 3;            // E–9
+            Assert.Equal("NA", Campo<ComboBox>(Pag, "BTV").Text);
+
+            Assert.True(Visible(Pag, "CosFI"));
+            Campo<TextBox>(Pag, "CosFI").Focus();
+            Campo<TextBox>(Pag, "CosFI").Text = "1,5";
+            Assert.Equal("65,47", Campo<ComboBox>(Pag, "CbPotencia").Text);
+            Campo<TextBox>(Pag, "edLongitud").Focus();
+            Application.DoEvents();
+            Assert.Equal("1", Campo<TextBox>(Pag, "CosFI").Text);
+            Assert.Equal("43,65", Campo<ComboBox>(Pag, "CbPotencia").Text);
+            Assert.Equal("42,22", Campo<TextBox>(Pag, "edLongMax").Text);
+        }
+
         [Fact]
         public void CadaRegionMuestraSusCampos()
         {
@@ -247,6 +277,14 @@ namespace Sofia.Tests
             Pag = Abrir(null, file: file);
             Assert.Equal("63", Campo<Control>(Pag, "Amperaje").Text);
             Assert.Equal("Mayor", Campo<Control>(Pag, "NomVia").Text);
+            // The certificate read back shows its power and section by drop, and keeps a typed power.
+            Assert.Equal("43,65", Campo<ComboBox>(Pag, "CbPotencia").Text);
+            Assert.Equal("16", Campo<TextBox>(Pag, "SeccPorCaida").Text);
+            Campo<ComboBox>(Pag, "CbPotencia").Text = "40";
+            Pag.SaveData();
+            Principal.Certificado.SaveToFile(file);
+            Pag = Abrir(null, file: file);
+            Assert.Equal("40", Campo<ComboBox>(Pag, "CbPotencia").Text);
         }
 
         /// <summary>

@@ -384,7 +384,10 @@ namespace Sofia
                 }
                 // This calls the handler directly so the fields that depend on the loaded voltage
                 // are updated. Sender and args are null, so the handler must not use them.
+                // It clears the power and computes it from the current: the loaded power goes back.
+                string Potencia = CbPotencia.Text;
                 TensionLinea_SelectedIndexChanged(null, null);          
+                CbPotencia.Text = Potencia;
                 GbDiferenciales.Visible = true;
                 GridIntDifCata.ColumnHeadersDefaultCellStyle.Font = new Font(GridIntDifCata.ColumnHeadersDefaultCellStyle.Font, FontStyle.Regular);
                 // This changes only the column's on-screen position. Its Index, used to address

@@ -243,6 +243,44 @@ namespace Sofia.VisualClassLibrary
             }
         }
 
+        /// <summary>
+        /// Último texto del que se ha avisado con TextChanged.
+        /// </summary>
+        private string _TextoAvisado = "";
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                AvisarCambioTexto();
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            AvisarCambioTexto();
+            base.OnSelectedIndexChanged(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            _TextoAvisado = this.Text;
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>
+        /// Mono no avisa con TextChanged cuando cambia la selección de una lista DropDownList, ni
+        /// cuando el texto vuelve al del último elemento elegido; .NET sí. Avisa una sola vez si el
+        /// texto no es el del último aviso.
+        /// </summary>
+        private void AvisarCambioTexto()
+        {
+            if (this.Text != _TextoAvisado)
+                OnTextChanged(EventArgs.Empty);
+        }
+
         public override void Refresh()
         {
             base.Refresh();
