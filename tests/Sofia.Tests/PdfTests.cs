@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using iTextSharp.text.pdf;
 using Sofia.Properties;
@@ -26,6 +27,10 @@ namespace Sofia.Tests
             Directory.Delete(Dir, true);
         }
 
+        /// <summary>
+        /// A certificate as the program makes it: the wizard's choices in the file, the owner, the
+        /// site and the rest typed on the certificate page of the main window, then saved.
+        /// </summary>
         private CertificadoBase Certificado(string lugar, bool memoria = false)
         {
             string circuito = string.Concat(Enumerable.Range(0, 33).Select(i => "<Col_" + i + ">" +
@@ -34,13 +39,33 @@ namespace Sofia.Tests
             File.WriteAllText(file,
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><Certificado Version=\"2.01.7\">" +
                 "<DatosAdministrativos><Provincia><LugarCertificado>" + lugar + "</LugarCertificado>" +
-                "<CBPresentacion>Valladolid</CBPresentacion><FCertificado>14/12/2026</FCertificado></Provincia>" +
-                "<Titular><TitularNombre>Ana Pérez</TitularNombre><edInspecFav>OCA Norte</edInspecFav>" +
-                "<edNumRegistro>42</edNumRegistro><CPNotifica>28001</CPNotifica></Titular></DatosAdministrativos>" +
-                "<DatosTecnicos><TipoDeInstalacion><TipoCertificado>Individual</TipoCertificado><CbPotencia>5,75</CbPotencia>" +
-                "<TensionLinea>230</TensionLinea><CBUso>1</CBUso>" + (memoria ? "<ConMemoria>Memoria</ConMemoria>" : "") +
-                "</TipoDeInstalacion></DatosTecnicos>" +
+                "<CBPresentacion>Valladolid</CBPresentacion></Provincia></DatosAdministrativos>" +
+                "<DatosTecnicos><TipoDeInstalacion><TipoCertificado>Individual</TipoCertificado></TipoDeInstalacion>" +
+                "<RegistroInstaAndalucia><edNumRegistro>42</edNumRegistro></RegistroInstaAndalucia><UsoInstalacion><CBUso>1</CBUso></UsoInstalacion>" +
+                (memoria ? "<CertificadoProyecto><ConMemoria>Memoria</ConMemoria></CertificadoProyecto>" : "") + "</DatosTecnicos>" +
                 "<MTD5><Grid><Fila_0>" + circuito + "</Fila_0></Grid></MTD5></Certificado>");
+
+            FormPrincipal Principal;
+            using (new Mensajes())
+                Principal = new FormPrincipal(new Mutex(false), file);
+            Principal.Show();
+            Application.DoEvents();
+            CertificadoPag Pag = Principal.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls.OfType<CertificadoPag>().Single();
+            Pag.Controls.Find("NomTitular", true)[0].Text = "Ana Pérez";
+            Pag.Controls.Find("NomVia", true)[0].Text = "Zarzuela";
+            Pag.Controls.Find("edInspecFav", true)[0].Text = "OCA Norte";
+            Pag.Controls.Find("CPNotifica", true)[0].Text = "28001";
+            ((DateTimePicker)Pag.Controls.Find("FCertificado", true)[0]).Value = new DateTime(2026, 12, 14);
+            ((ComboBox)Pag.Controls.Find("TensionLinea", true)[0]).SelectedIndex = 1;   // 230
+            Pag.Controls.Find("Amperaje", true)[0].Text = "25";                        // 5,75 kW
+            // What "Grabar" runs once the file is chosen.
+            Pag.SaveData();
+            Principal.Certificado.SaveToFile(file);
+            FormPrincipal.AutoUpdate = true;
+            Principal.Close();
+            Principal.Dispose();
+            FormPrincipal.AutoUpdate = false;
+
             CertificadoBase c = new CertificadoBase();
             c.LoadFromFile(file);
             return c;
@@ -95,7 +120,7 @@ namespace Sofia.Tests
         }
 
         [Theory]
-        [InlineData("Madrid", 2, 1, "Ana Pérez")]
+        [InlineData("Madrid", 2, 1, "MADRID")]
         [InlineData("CastillaMancha", 5, 1, "5.750,00")]
         [InlineData("CastillaLeon", 8, 4, "Valladolid")]
         [InlineData("Andalucia", 6, 2, "000042")]
@@ -105,14 +130,21 @@ namespace Sofia.Tests
         public void CadaRegionExportaSusCamposYSusPaginas(string lugar, int paginas, int paginasDemo, string valor)
         {
             string pdf = Path.Combine(Dir, lugar + ".pdf");
-            Assert.True(Writer(lugar, Certificado(lugar), true).Export(pdf, Plantilla(lugar)));
+            CertificadoBase c = Certificado(lugar);
+            Assert.True(Writer(lugar, c, true).Export(pdf, Plantilla(lugar)));
             Assert.Equal(paginas, Paginas(pdf));
             string texto = Texto(pdf);
             Assert.Contains(valor, texto);
             Assert.Contains("OCA Norte", texto);
+            Assert.Contains("Ana Pérez", texto);
+            Assert.Contains("Zarzuela", texto);
 
-            Assert.True(Writer(lugar, Certificado(lugar), false).Export(pdf, Plantilla(lugar)));
+            // The evaluation output keeps the owner and the site too.
+            Assert.True(Writer(lugar, c, false).Export(pdf, Plantilla(lugar)));
             Assert.Equal(paginasDemo, Paginas(pdf));
+            texto = Texto(pdf);
+            Assert.Contains("Ana Pérez", texto);
+            Assert.Contains("Zarzuela", texto);
         }
 
         [Fact]
