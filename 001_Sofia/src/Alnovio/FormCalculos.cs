@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Sofia.VisualClassLibrary.Common;
 using Sofia.VisualClassLibrary;
 using System.Windows.Forms;
@@ -1047,100 +1048,18 @@ namespace Sofia
         }
 
         /// <summary>
-        /// Reference method D, cables buried in ducts at 25 °C ground temperature. Same layout as
-        /// the tables above: one section list per material, and four current columns chosen by
-        /// insulation index and supply.
+        /// Reference method D, cables buried in ducts at 25 °C ground temperature: the currents of
+        /// C4025.csv for the material, the insulation index and the supply.
         /// </summary>
         private void STabla_C_52_2_25(double intensidad, double scdt)
         {
-            double[] valores;
-            string[] secciones;
-            if (cbMaterial.Value == "Cu")
-            {
-                secciones = new string[16]
-                {
-                    "1,5", "2,5", "4", "6", "10", "16", "25", "35", "50", "70",
-                    "95", "120", "150", "185", "240", "300"
-                };
-                if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1)
-                {
-                    if (rbMonofasico.Checked)
-                    {
-                        valores = new double[16]
-                        {
-                            21.0, 27.5, 35.0, 44.0, 57.0, 74.0, 94.0, 113.0, 133.0, 164.0,
-                            194.0, 219.0, 248.0, 277.0, 319.0, 360.0
-                        };
-                    }
-                    else
-                    {
-                        valores = new double[16]
-                        {
-                            17.0, 23.0, 28.5, 36.0, 47.5, 61.0, 78.0, 93.0, 110.0, 136.0,
-                            161.0, 182.0, 206.0, 231.0, 266.0, 300.0
-                        };
-                    }
-                }
-                else if (rbMonofasico.Checked)
-                {
-                    valores = new double[16]
-                    {
-                        24.0, 31.5, 41.0, 51.0, 68.0, 87.0, 111.0, 133.0, 157.0, 195.0,
-                        229.0, 260.0, 294.0, 329.0, 379.0, 428.0
-                    };
-                }
-                else
-                {
-                    valores = new double[16]
-                    {
-                        20.0, 27.0, 34.5, 42.0, 55.5, 72.0, 92.0, 110.0, 130.0, 160.0,
-                        189.0, 214.0, 241.0, 270.0, 311.0, 350.0
-                    };
-                }
-            }
-            else
-            {
-                secciones = new string[15]
-                {
-                    "2,5", "4", "6", "10", "16", "25", "35", "50", "70", "95",
-                    "120", "150", "185", "240", "300"
-                };
-                if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1)
-                {
-                    if (rbMonofasico.Checked)
-                    {
-                        valores = new double[15]
-                        {
-                            21.0, 27.5, 34.0, 45.5, 59.0, 76.0, 91.0, 107.0, 133.0, 158.0,
-                            180.0, 202.0, 228.0, 263.0, 297.0
-                        };
-                    }
-                    else
-                    {
-                        valores = new double[15]
-                        {
-                            17.5, 23.0, 28.5, 37.0, 47.5, 61.0, 73.0, 86.5, 106.0, 125.0,
-                            143.0, 161.0, 180.0, 207.0, 235.0
-                        };
-                    }
-                }
-                else if (rbMonofasico.Checked)
-                {
-                    valores = new double[15]
-                    {
-                        25.0, 31.5, 40.0, 53.0, 68.0, 86.0, 104.0, 123.0, 152.0, 179.0,
-                        203.0, 228.0, 256.0, 295.0, 332.0
-                    };
-                }
-                else
-                {
-                    valores = new double[15]
-                    {
-                        21.0, 27.0, 33.5, 44.0, 56.5, 72.0, 86.5, 102.0, 125.0, 148.0,
-                        167.0, 189.0, 211.0, 243.0, 275.0
-                    };
-                }
-            }
+            // The method D columns of C4025.csv; the aluminium 1,5 row is empty and left out.
+            C4025 tabla = new C4025();
+            bool cu = cbMaterial.Value == "Cu";
+            string aislamiento = cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1 ? "PVC" : "XLPE";
+            double[] todos = tabla.GetValores("D", aislamiento, !rbMonofasico.Checked, false, cu);
+            string[] secciones = tabla.GetSecciones(cu).Where((seccion, i) => todos[i] > 0).ToArray();
+            double[] valores = todos.Where(valor => valor > 0).ToArray();
             establecerSeccion(intensidad, valores, secciones, scdt);
         }
 

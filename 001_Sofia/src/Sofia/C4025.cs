@@ -44,5 +44,14 @@ namespace Sofia
             
             return new double[0];
         }
+
+        /// <summary>
+        /// The sections (column 1) of the material's rows, in the order of GetValores' currents.
+        /// </summary>
+        internal string[] GetSecciones(bool Cu)
+        {
+            string material = Cu ? "CU" : "AL";
+            return Datos.Where(d => d.Value[0].Value == material).Select(d => d.Value[1].Value).ToArray();
+        }
     }
 }

@@ -164,14 +164,11 @@ namespace Sofia
         /// </summary>
         public void AddValue(string Base, string Seccion, IXmlParse Valor)
         {
-            XmlNode NodoBase = this.CrearNodo(Base, this.root);
-            XmlNode nodo = this.CrearNodo(Seccion, NodoBase);
-            XmlNode nodoCampo = this.CrearNodo(Valor.XmlNode, nodo);
-            nodoCampo.InnerText = Valor.XmlValue;
+            this.AddValue(Base, Seccion, Valor.XmlNode, Valor.XmlValue);
         }
 
         /// <summary>
-        /// Escribe Valor en root/Base/Seccion/Campo, como AddValue(string, string, IXmlParse).
+        /// Escribe Valor en root/Base/Seccion/Campo.
         /// </summary>
         public void AddValue(string Base, string Seccion, string Campo, string Valor)
         {

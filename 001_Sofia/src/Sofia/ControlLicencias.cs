@@ -63,9 +63,12 @@ namespace Sofia
         }
 
         /// <summary>
-        /// La licencia del programa: la última creada (FormPrincipal.ComprobarLicencia).
+        /// La licencia del programa (FormPrincipal.Licencia).
         /// </summary>
-        public static ControlLicencias Instance;
+        public static ControlLicencias Instance
+        {
+            get { return FormPrincipal.Licencia; }
+        }
 
         /// <summary>
         /// Número de licencia registrado (guardado en Base64 por ControlRegistro al registrar).
@@ -88,7 +91,6 @@ namespace Sofia
         public XmlDocument _LicenciaXML;
         internal ControlLicencias()
         {
-            Instance = this;
             try
             {
                 // Any failure while decoding or parsing falls through to the catch, which sets

@@ -1226,7 +1226,7 @@ namespace Sofia
                 C4025 c = new C4025();
                 double[] valores = c.GetValores(partesTabla[1], Aislamiento, Trifasico, Unipolar, Cu);
                 // Sections (column 1 of the material's rows) whose current reaches Amperios, smallest first.
-                return c.Datos.Where(d => d.Value[0].Value == (Cu ? "CU" : "AL")).Select(d => Utils.ConvertToDouble(d.Value[1].Value))
+                return c.GetSecciones(Cu).Select(seccion => Utils.ConvertToDouble(seccion))
                     .Where((seccion, i) => i < valores.Length && valores[i] >= Amperios).ToArray();
             }
 

@@ -10,7 +10,7 @@ namespace Sofia.VisualClassLibrary
     {
         key, Value, ValueKey,
         // Other names the pages use: the key, the value, or the value with its key.
-        Key = key, None = key, none = key, Desconocido = key, idMember = key, XmlValue = key, value2 = key,
+        Key = key, None = key, Desconocido = key, idMember = key, XmlValue = key, value2 = key,
         Text = Value, Textbox = Value, val = Value, datacontent = Value, Description = Value,
         Both = ValueKey
     }

@@ -8,8 +8,8 @@ namespace Sofia.VisualClassLibrary.Common
         TString, TNumeric,
         // Other names the pages use for the same two kinds: text, and numbers (decimal or integer).
         String = TString, Texto = TString, Text = TString, Characters = TString, dtstring = TString, dtString = TString, dString = TString,
-        Float = TNumeric, Decimal = TNumeric, dDecimal = TNumeric, Numeric = TNumeric, numeric = TNumeric, Numerico = TNumeric,
-        Int = TNumeric, Integer = TNumeric, integer = TNumeric, dtInt = TNumeric, dtInteger = TNumeric
+        Float = TNumeric, Decimal = TNumeric, dDecimal = TNumeric, Numeric = TNumeric, Numerico = TNumeric,
+        Int = TNumeric, Integer = TNumeric, dtInt = TNumeric, dtInteger = TNumeric
     }
 
     /// <summary>
