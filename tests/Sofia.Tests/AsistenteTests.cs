@@ -28,11 +28,6 @@ namespace Sofia.Tests
             return frm;
         }
 
-        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
-        {
-            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
-        }
-
         private static void Siguiente(FormAsistente frm, string panel)
         {
             Campo<Asistente>(frm, "Asistente").DoSiguienteClick();
@@ -107,9 +102,9 @@ namespace Sofia.Tests
             using (var form = new FormPrincipal(new Mutex(false), file))
             {
                 var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
-                var bloques = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).Where(n => n.Tag is CertificadoNodo).ToList();
+                var bloques = arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos).Where(n => n.Tag is CertificadoNodo).ToList();
                 Assert.Equal(new[] { "Servicios generales" }, bloques.Select(n => n.Text.Trim()));
-                Assert.Contains(arbol.Nodes.Cast<TreeNode>().SelectMany(Todos), n => n.Text == "Certificado Base");
+                Assert.Contains(arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos), n => n.Text == "Certificado Base");
             }
             File.Delete(file);
         }
@@ -125,7 +120,7 @@ namespace Sofia.Tests
             {
                 form.Show();
                 var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
-                arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
+                arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
                 Application.DoEvents();
                 form.Controls.Find("EdPlantas", true).Single().Text = "5";
 
@@ -139,9 +134,7 @@ namespace Sofia.Tests
                 form.Nuevo();
                 Reloj.Stop();
                 Assert.Equal("", form.Certificado.AccesoCertificado.GetValorString("EdPlantas"));
-                FormPrincipal.AutoUpdate = true;
-                form.Close();
-                FormPrincipal.AutoUpdate = false;
+                StartTests.Cerrar(form);
             }
             Directory.Delete(dir, true);
         }

@@ -29,10 +29,7 @@ namespace Sofia.Tests
 
         private void Cerrar()
         {
-            FormPrincipal.AutoUpdate = true;
-            Principal.Close();
-            Principal.Dispose();
-            FormPrincipal.AutoUpdate = false;
+            StartTests.Cerrar(Principal);
         }
 
         /// <summary>
@@ -55,7 +52,7 @@ namespace Sofia.Tests
 
         private CertificadoPag Pagina()
         {
-            return Principal.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls.OfType<CertificadoPag>().Single();
+            return (CertificadoPag)StartTests.Pagina(Principal);
         }
 
         /// <summary>
@@ -64,7 +61,7 @@ namespace Sofia.Tests
         private CertificadoPag Volver()
         {
             var arbol = Principal.Controls.Find("Arbol", true).OfType<TreeView>().Single();
-            var nodos = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).ToList();
+            var nodos = arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos).ToList();
             TreeNode pagina = arbol.SelectedNode ?? nodos.First(n => n.Text == "Certificado" || n.Text == "Certificado Base");
             arbol.SelectedNode = nodos.First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
             arbol.SelectedNode = pagina;
@@ -72,10 +69,6 @@ namespace Sofia.Tests
             return Pagina();
         }
 
-        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
-        {
-            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
-        }
 
         private static T Campo<T>(Control Pagina, string Nombre) where T : Control
         {

@@ -61,22 +61,15 @@ namespace Sofia.Tests
 
             // Main menu with another page shown: the installer goes into the certificate
             var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
-            arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
+            arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
             doc.SelectSingleNode("*/NombreInstalador").InnerText = "Eva Ruiz";
             doc.Save(xint);
             new FormInstalador(form.Certificado).Leer(xint, form.Certificado);
             Assert.Equal("Eva Ruiz", form.Certificado.AccesoCertificado.GetValorString(CertificadoBase.SeccionDatosAdministrativos, "NombreInstalador"));
 
-            FormPrincipal.AutoUpdate = true;
-            form.Close();
-            form.Dispose();
-            FormPrincipal.AutoUpdate = false;
+            StartTests.Cerrar(form);
         }
 
-        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
-        {
-            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
-        }
 
         private string Instalador(string nombre, int diasCarnet, int diasEmpresa)
         {

@@ -56,7 +56,7 @@ namespace Sofia.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                Control pagina = form.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls[0];
+                Control pagina = StartTests.Pagina(form);
                 Assert.IsType<CertificadoPag>(pagina);
                 Elegir(pagina, "HelpBtBTV", "4", t);
                 Assert.Equal("4", ((ComboBoxEx)pagina.Controls.Find("BTV", true)[0]).XmlValue);
@@ -64,25 +64,17 @@ namespace Sofia.Tests
                 Assert.Equal("BANDJ.", ((ComboBoxEx)pagina.Controls.Find("CbTipoInstalacion", true)[0]).XmlValue);
 
                 var arbol = form.Controls.Find("Arbol", true).OfType<TreeView>().Single();
-                arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
-                pagina = form.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls[0];
+                arbol.SelectedNode = arbol.Nodes.Cast<TreeNode>().SelectMany(StartTests.Todos).First(n => n.Text == FormPrincipal.PagMemoriaTecnicaMTD3);
+                pagina = StartTests.Pagina(form);
                 Elegir(pagina, "helpButtom1", "3", t);
                 Assert.Equal("3", ((ComboBoxEx)pagina.Controls.Find("CbUbica", true)[0]).XmlValue);
             }
             finally
             {
                 t.Stop();
-                FormPrincipal.AutoUpdate = true;
-                form.Close();
-                form.Dispose();
-                FormPrincipal.AutoUpdate = false;
+                StartTests.Cerrar(form);
                 Directory.Delete(dir, true);
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
-        {
-            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
         }
 
         [Fact]

@@ -57,7 +57,6 @@ namespace Sofia.Tests
         {
             string file = Path.Combine(Dir, "nuevo.xsofia");
             CertificadoBase Cert = new CertificadoBase();
-            Cert.Clear();
             Cert.Save(CertificadoBase.SeccionDatosTecnicos, Pagina("Ana Pérez", "Ampliacion", true, new DateTime(2024, 3, 5)).Controls);
             Cert.SaveCircuitos("GridIntDifCata", Grid(new[] { "DIF1", "40" }, new[] { "DIF2", "" }));
             Cert.AddValue(CertificadoBase.SeccionDatosTecnicos, "GridIntDifCata", "TipoGridDiferenciales", "Completo");

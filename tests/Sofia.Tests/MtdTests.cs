@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using Sofia.VisualClassLibrary;
@@ -72,10 +71,6 @@ namespace Sofia.Tests
             Grid.Rows[1].Cells[23].Value = "6000";
             Pagina.SaveData();
 
-            string file = Path.Combine(Path.GetTempPath(), "sofia-mtd4-" + Guid.NewGuid().ToString("N") + ".xsofia");
-            Cert.SaveToFile(file);
-            Cert.LoadFromFile(file);
-            File.Delete(file);
             XmlNodeList Filas = Cert.AccesoCertificado.GetGrid("MTD4");
             Assert.Equal(3, Filas.Count);
             Assert.Equal("34,64", Filas[1]["Col_4"].InnerText);

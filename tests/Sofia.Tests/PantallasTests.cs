@@ -91,7 +91,7 @@ namespace Sofia.Tests
             string anterior = CertificadoBase.backupFileName;
             CertificadoBase.backupFileName = Path.Combine(Dir, "Sofia.CpySeg.xml");
             cert.SaveToFile(CertificadoBase.backupFileName);
-            new ControlLicencias();
+            FormPrincipal.Licencia = new ControlLicencias();
             string cuerpo = null;
             Task servido;
             Properties.Settings.Default["UrlGestoria"] = Servir(Encoding.UTF8.GetBytes("ocupado"), (t, c) => cuerpo = c, out servido);

@@ -50,7 +50,7 @@ namespace Sofia.Tests
                 Principal = new FormPrincipal(new Mutex(false), file);
             Principal.Show();
             Application.DoEvents();
-            CertificadoPag Pag = Principal.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls.OfType<CertificadoPag>().Single();
+            CertificadoPag Pag = (CertificadoPag)StartTests.Pagina(Principal);
             Pag.Controls.Find("NomTitular", true)[0].Text = "Ana Pérez";
             Pag.Controls.Find("NomVia", true)[0].Text = "Zarzuela";
             Pag.Controls.Find("edInspecFav", true)[0].Text = "OCA Norte";
@@ -61,10 +61,7 @@ namespace Sofia.Tests
             // What "Grabar" runs once the file is chosen.
             Pag.SaveData();
             Principal.Certificado.SaveToFile(file);
-            FormPrincipal.AutoUpdate = true;
-            Principal.Close();
-            Principal.Dispose();
-            FormPrincipal.AutoUpdate = false;
+            StartTests.Cerrar(Principal);
 
             CertificadoBase c = new CertificadoBase();
             c.LoadFromFile(file);
@@ -139,8 +136,8 @@ namespace Sofia.Tests
             Assert.Contains("Ana Pérez", texto);
             Assert.Contains("Zarzuela", texto);
 
-            // The evaluation output keeps the owner and the site too.
-            Assert.True(Writer(lugar, c, false).Export(pdf, Plantilla(lugar)));
+            // No licence next to the program: the evaluation output, which keeps the owner and the site too.
+            Assert.True(c.CertificadoToPdf(new ControlLicencias(), pdf, new ToolStripProgressBar()));
             Assert.Equal(paginasDemo, Paginas(pdf));
             texto = Texto(pdf);
             Assert.Contains("Ana Pérez", texto);
@@ -150,14 +147,9 @@ namespace Sofia.Tests
         [Fact]
         public void SinLicenciaSaleLaVersionDeEvaluacionYLosEsquemasSolos()
         {
-            // No licence next to the program: evaluation output, pages 1, 2, 7 and 8 of 8.
-            CertificadoBase c = Certificado("CastillaLeon");
-            string pdf = Path.Combine(Dir, "cyl.pdf");
-            Assert.True(c.CertificadoToPdf(new ControlLicencias(), pdf, new ToolStripProgressBar()));
-            Assert.Equal(4, Paginas(pdf));
-
             // With the technical memory, onlyEsquemas gives the schema page only.
-            c = Certificado("Madrid", true);
+            string pdf = Path.Combine(Dir, "madrid.pdf");
+            CertificadoBase c = Certificado("Madrid", true);
             Assert.True(c.CertificadoToPdf(new ControlLicencias(), pdf, new ToolStripProgressBar(), true));
             Assert.Equal(1, Paginas(pdf));
             Assert.Contains("Esquema unifilar", Texto(pdf));

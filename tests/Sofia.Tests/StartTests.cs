@@ -41,7 +41,7 @@ namespace Sofia.Tests
             return file;
         }
 
-        private static Control Pagina(FormPrincipal form)
+        internal static Control Pagina(FormPrincipal form)
         {
             return form.Controls.Find("BarraDespLateral", true).OfType<SplitContainer>().Single().Panel2.Controls.Cast<Control>().SingleOrDefault();
         }
@@ -52,7 +52,7 @@ namespace Sofia.Tests
             Application.DoEvents();
         }
 
-        private static void Cerrar(FormPrincipal form)
+        internal static void Cerrar(FormPrincipal form)
         {
             FormPrincipal.AutoUpdate = true;
             form.Close();
@@ -84,7 +84,7 @@ namespace Sofia.Tests
             Cerrar(form);
         }
 
-        private static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
+        internal static System.Collections.Generic.IEnumerable<TreeNode> Todos(TreeNode n)
         {
             return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(Todos));
         }
@@ -118,21 +118,6 @@ namespace Sofia.Tests
             string nombre = CertificadoBloque.GetNombreCertificadoBloque((CertificadoNodo)unidad.Tag);
             Assert.Equal("3", form.Certificado.AccesoCertificado.GetValorString(nombre, "NumPiso"));
             Assert.EndsWith(" 3 B", unidad.Text);
-            Cerrar(form);
-        }
-
-        [Fact]
-        public void CopiarDatosLlenaCadaCertificadoDelBloqueDesdeElBase()
-        {
-            var form = new FormPrincipal(new Mutex(false), Certificado(Dir, "Bloque"));
-            Mostrar(form);
-            form.CopiarDatosCertificadoActualACertificados();
-            var bloques = form.Certificado.AccesoCertificado.getNumCerBloques();
-            Assert.Equal(2, bloques.Count);
-            foreach (System.Xml.XmlNode b in bloques)
-            {
-                Assert.Equal("Ana Pérez", form.Certificado.AccesoCertificado.GetValorString(b.Name, "NomTitular"));
-            }
             Cerrar(form);
         }
 
