@@ -56,8 +56,9 @@ namespace Sofia.Tests
         }
 
         /// <summary>
-        /// Distribution network: buried (ITC-BT-07 grouping) with its neutral, then aerial with the
-        /// messenger neutral (ITC-BT-06), which switches the conductor to aluminium.
+        /// Distribution network: buried (ITC-BT-07 grouping, ground temperature by insulation) with
+        /// its neutral, then aerial with the messenger neutral (ITC-BT-06), which switches the
+        /// conductor to aluminium.
         /// </summary>
         [Fact]
         public void RedDeDistribucion()
@@ -76,6 +77,16 @@ namespace Sofia.Tests
                 Assert.Equal("176,06", T(f, "tbIntensidadFactorizada")); // 125 A / 0,71 (3 circuits, 0,2 m)
                 Assert.Equal("50", T(f, "tbSeccionMinima"));
                 Assert.Equal("16", T(f, "tbSeccionNeutro"));
+
+                // One circuit of 63 A in ground at 35 ºC (ITC-BT-07 table A5): PVC 0,92, XLPE 0,94.
+                C<ComboBox>(f, "cbNumeroCircuitos").SelectedIndex = 0;
+                C<ComboBox>(f, "cbAmperaje").SelectedIndex = 7;
+                C<ComboBox>(f, "cbTemperatura").Text = "35";
+                C<Button>(f, "BtCalcular").PerformClick();
+                Assert.Equal("68,48", T(f, "tbIntensidadFactorizada"));
+                C<ComboBox>(f, "cbMaterialAislamiento").SelectedIndex = 2;
+                C<Button>(f, "BtCalcular").PerformClick();
+                Assert.Equal("67,02", T(f, "tbIntensidadFactorizada"));
 
                 C<RadioButton>(f, "rbAereo").Checked = true;
                 C<Button>(f, "BtCalcular").PerformClick();

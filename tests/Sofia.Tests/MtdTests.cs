@@ -95,6 +95,7 @@ namespace Sofia.Tests
             Celdas[7].Value = "2,5";
             Celdas[8].Value = "20";
             Celdas[10].Value = "Cu";
+            Celdas[2].Value = true;     // "Uso Alumbrado" ticked by a click, as Mono leaves it
             // 230 V x 16 A = 3,68 kW, phase + neutral + protection; 2·20·3680/(56·2,5·230) V.
             Assert.Equal("16", Celdas[4].Value);
             Assert.Equal("3,68", Celdas[5].Value);
@@ -108,12 +109,14 @@ namespace Sofia.Tests
             Assert.Equal(1, Filas.Count);
             Assert.Equal("ALUMBRADO", Filas[0]["Col_1"].InnerText);
             Assert.Equal("3,68", Filas[0]["Col_5"].InnerText);
+            Assert.Equal("3", Filas[0]["Col_2"].InnerText);  // the column's TrueValue
             Assert.Equal(33, Filas[0].ChildNodes.Count);
 
             MTD5 Otra = Abrir(new MTD5());
             DataGridView Leido = Campo<DataGridView>(Otra, "GridCircuitos");
             Assert.Equal("ALUMBRADO", Leido.Rows[0].Cells[1].Value);
             Assert.Equal("4,57", Leido.Rows[0].Cells[9].Value);
+            Assert.Equal<object>(true, Leido.Rows[0].Cells[2].Value);  // shown ticked
             Assert.Equal("Ferretería", Campo<TextBox>(Otra, "tbUsoAlmacen").Text);
             Otra.ClearGrid();
             Assert.Equal(1, Leido.Rows.Count);

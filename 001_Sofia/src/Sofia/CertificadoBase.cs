@@ -465,8 +465,14 @@ namespace Sofia
                     // Null cells still get an empty Col_ element. This keeps the position of every
                     // column, which LoadCircuitos relies on because it reads cells by order, not
                     // by name.
-                    if (GridCircuitos.Rows[i].Cells[i2].Value != null)
-                        NodoCelda.InnerText = GridCircuitos.Rows[i].Cells[i2].Value.ToString();
+                    object Valor = GridCircuitos.Rows[i].Cells[i2].Value;
+                    // A tick set by a click may hold a bool (Mono sets one); it is written as the
+                    // column's own TrueValue or FalseValue, which the cell and the writers read.
+                    DataGridViewCheckBoxCell Casilla = GridCircuitos.Rows[i].Cells[i2] as DataGridViewCheckBoxCell;
+                    if (Casilla != null && Valor is bool)
+                        Valor = (bool)Valor ? Casilla.TrueValue : Casilla.FalseValue;
+                    if (Valor != null)
+                        NodoCelda.InnerText = Valor.ToString();
                 }
             }
         }
@@ -495,7 +501,13 @@ namespace Sofia
                         // empty string.
                         if (!string.IsNullOrEmpty(NodoCelda.InnerText))
                         {
-                            GridCircuitos.Rows[indexNodoActual].Cells[indexCelda].Value = NodoCelda.InnerText;
+                            // Mono shows a tick only for a bool, so a tick cell's TrueValue is read
+                            // back as true; SaveCircuitos writes it as TrueValue again.
+                            DataGridViewCheckBoxCell Casilla = GridCircuitos.Rows[indexNodoActual].Cells[indexCelda] as DataGridViewCheckBoxCell;
+                            if (Casilla != null && NodoCelda.InnerText.Equals(Casilla.TrueValue))
+                                Casilla.Value = true;
+                            else
+                                GridCircuitos.Rows[indexNodoActual].Cells[indexCelda].Value = NodoCelda.InnerText;
                         }
                     }
                     catch (Exception)

@@ -904,9 +904,9 @@ namespace Sofia
             {
                 case "ITC07_E1":
                 case "ITC07_E2":
-                    // Only insulation indexes 2 and 3 have tables, so reordering that list changes
-                    // which table applies.
-                    if (cbMaterialAislamiento.SelectedIndex == 2) // PVC
+                    // Indexes 0 and 1 (Z1, PVC) take the PVC table and 2 and 3 (XLPE, EPR) the XLPE
+                    // one, so reordering that list changes which table applies.
+                    if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1) // PVC
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -939,7 +939,7 @@ namespace Sofia
                                 break;
                         }
                     }
-                    else if (cbMaterialAislamiento.SelectedIndex == 3) // XLPE
+                    else if (cbMaterialAislamiento.SelectedIndex == 2 || cbMaterialAislamiento.SelectedIndex == 3) // XLPE
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -980,7 +980,7 @@ namespace Sofia
                 case "ITC07_E3":
                 case "ITC07_E4":
                 case "ITC07_E5":
-                    if (cbMaterialAislamiento.SelectedIndex == 2) // PVC
+                    if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1) // PVC
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -1013,7 +1013,7 @@ namespace Sofia
                                 break;
                         }
                     }
-                    else if (cbMaterialAislamiento.SelectedIndex == 3) // XLPE
+                    else if (cbMaterialAislamiento.SelectedIndex == 2 || cbMaterialAislamiento.SelectedIndex == 3) // XLPE
                     {
                         switch (cbTemperatura.Value)
                         {
