@@ -134,6 +134,10 @@ namespace Sofia.Tests
                 form.Nuevo();
                 Reloj.Stop();
                 Assert.Equal("", form.Certificado.AccesoCertificado.GetValorString("EdPlantas"));
+                // The new Vivienda Básica certificate shows the power of its current: 25 A at 230 V.
+                Control Pag = StartTests.Pagina(form);
+                Assert.Equal("25", Pag.Controls.Find("Amperaje", true)[0].Text);
+                Assert.Equal("5,75", Pag.Controls.Find("CbPotencia", true)[0].Text);
                 StartTests.Cerrar(form);
             }
             Directory.Delete(dir, true);

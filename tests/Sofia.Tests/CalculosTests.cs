@@ -78,15 +78,16 @@ namespace Sofia.Tests
                 Assert.Equal("50", T(f, "tbSeccionMinima"));
                 Assert.Equal("16", T(f, "tbSeccionNeutro"));
 
-                // One circuit of 63 A in ground at 35 ºC (ITC-BT-07 table A5): PVC 0,92, XLPE 0,94.
+                // One circuit of 63 A in ground at 35 ºC (ITC-BT-07 table A5): XLPE (90 ºC) 0,92,
+                // PVC has no column and keeps 1.
                 C<ComboBox>(f, "cbNumeroCircuitos").SelectedIndex = 0;
                 C<ComboBox>(f, "cbAmperaje").SelectedIndex = 7;
                 C<ComboBox>(f, "cbTemperatura").Text = "35";
                 C<Button>(f, "BtCalcular").PerformClick();
-                Assert.Equal("68,48", T(f, "tbIntensidadFactorizada"));
+                Assert.Equal("63", T(f, "tbIntensidadFactorizada"));
                 C<ComboBox>(f, "cbMaterialAislamiento").SelectedIndex = 2;
                 C<Button>(f, "BtCalcular").PerformClick();
-                Assert.Equal("67,02", T(f, "tbIntensidadFactorizada"));
+                Assert.Equal("68,48", T(f, "tbIntensidadFactorizada"));
 
                 C<RadioButton>(f, "rbAereo").Checked = true;
                 C<Button>(f, "BtCalcular").PerformClick();

@@ -140,6 +140,10 @@ namespace Sofia.Tests
             Assert.Equal("6,00", Campo<TextBox>(Pag, "Cdtv").Text);
             Assert.Equal("10", Campo<TextBox>(Pag, "SeccPorCaida").Text);
             Assert.Equal("42,22", Campo<TextBox>(Pag, "edLongMax").Text);
+            // The "Conducto" option selects C.E.P., and the section by current is that of its code.
+            Campo<RadioButton>(Pag, "Conducto").Checked = true;
+            Assert.Equal("C.E.P.", ((ComboBoxEx)Campo<Control>(Pag, "CbTipoInstalacion")).XmlValue);
+            Assert.Equal("16", Campo<TextBox>(Pag, "SeccIntesidad").Text);
             Campo<ComboBox>(Pag, "CGP").SelectedIndex = 3;            // E–9
             Assert.Equal("NA", Campo<ComboBox>(Pag, "BTV").Text);
 

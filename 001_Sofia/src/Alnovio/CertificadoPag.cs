@@ -384,10 +384,11 @@ namespace Sofia
                 }
                 // This calls the handler directly so the fields that depend on the loaded voltage
                 // are updated. Sender and args are null, so the handler must not use them.
-                // It clears the power and computes it from the current: the loaded power goes back.
-                string Potencia = CbPotencia.Text;
+                // It clears the power and computes it from the current: a power the certificate
+                // holds goes back.
+                string Potencia = CertificadoActual.AccesoCertificado.GetValorString("CbPotencia");
                 TensionLinea_SelectedIndexChanged(null, null);          
-                CbPotencia.Text = Potencia;
+                if (Potencia != "") CbPotencia.Text = Potencia;
                 GbDiferenciales.Visible = true;
                 GridIntDifCata.ColumnHeadersDefaultCellStyle.Font = new Font(GridIntDifCata.ColumnHeadersDefaultCellStyle.Font, FontStyle.Regular);
                 // This changes only the column's on-screen position. Its Index, used to address

@@ -101,21 +101,25 @@ namespace Sofia
         public void MontarCombo()
         {
             // The default index per mode (3, 0, 1) needs the matching list to have at least that
-            // many entries. With no mode checked, the combo stays empty.
+            // many entries. With no mode checked, the combo stays empty. Refresh rebuilds the
+            // codes before the selection computes the section from them.
             CbTipoInstalacion.Items.Clear();
             if (Conducto.Checked)
             {
                 CbTipoInstalacion.Items.AddRange(CertificadoActual.GetValoresConducto());
+                CbTipoInstalacion.Refresh();
                 CbTipoInstalacion.SelectedIndex = 3;
             }
             else if (Tubo.Checked)
             {
                 CbTipoInstalacion.Items.AddRange(CertificadoActual.GetValorTubo());
+                CbTipoInstalacion.Refresh();
                 CbTipoInstalacion.SelectedIndex = 0;
             }
             else if (Aereo.Checked)
             {
                 CbTipoInstalacion.Items.AddRange(CertificadoActual.GetValorAreo());
+                CbTipoInstalacion.Refresh();
                 CbTipoInstalacion.SelectedIndex = 1;
             }
             CbTipoInstalacion.Refresh();

@@ -904,9 +904,9 @@ namespace Sofia
             {
                 case "ITC07_E1":
                 case "ITC07_E2":
-                    // Indexes 0 and 1 (Z1, PVC) take the PVC table and 2 and 3 (XLPE, EPR) the XLPE
-                    // one, so reordering that list changes which table applies.
-                    if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1) // PVC
+                    // Only insulation indexes 2 and 3 have tables, so reordering that list changes
+                    // which table applies.
+                    if (cbMaterialAislamiento.SelectedIndex == 2) // XLPE, 90 ºC
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -939,7 +939,7 @@ namespace Sofia
                                 break;
                         }
                     }
-                    else if (cbMaterialAislamiento.SelectedIndex == 2 || cbMaterialAislamiento.SelectedIndex == 3) // XLPE
+                    else if (cbMaterialAislamiento.SelectedIndex == 3) // EPR, the second column
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -976,11 +976,11 @@ namespace Sofia
                     break;
 
                 // With 40 as the reference, temperatures below it raise the factor above 1; for
-                // example, 20 gives 1.18 for PVC.
+                // example, 20 gives 1.18 for XLPE.
                 case "ITC07_E3":
                 case "ITC07_E4":
                 case "ITC07_E5":
-                    if (cbMaterialAislamiento.SelectedIndex == 0 || cbMaterialAislamiento.SelectedIndex == 1) // PVC
+                    if (cbMaterialAislamiento.SelectedIndex == 2) // XLPE, 90 ºC
                     {
                         switch (cbTemperatura.Value)
                         {
@@ -1013,7 +1013,7 @@ namespace Sofia
                                 break;
                         }
                     }
-                    else if (cbMaterialAislamiento.SelectedIndex == 2 || cbMaterialAislamiento.SelectedIndex == 3) // XLPE
+                    else if (cbMaterialAislamiento.SelectedIndex == 3) // EPR, the second column
                     {
                         switch (cbTemperatura.Value)
                         {
