@@ -282,6 +282,17 @@ namespace Sofia.Tests
             Principal.Certificado.SaveToFile(file);
             Pag = Abrir(null, file: file);
             Assert.Equal("40", Campo<ComboBox>(Pag, "CbPotencia").Text);
+
+            // An IRVE installation rebuilds both section lists on opening, and keeps the forced
+            // protective conductor it was left with.
+            Pag = Abrir("Madrid", uso: "8");
+            Campo<ComboBox>(Pag, "TensionLinea").SelectedIndex = 3;
+            Campo<ComboBox>(Pag, "Amperaje").Text = "63";
+            Campo<TextBox>(Pag, "edLongitud").Text = "25";
+            Campo<CheckBox>(Pag, "CbForzarCondProtec").Checked = true;
+            Campo<ComboBox>(Pag, "CBConducProtect").Text = "25";
+            Pag = Volver();
+            Assert.Equal("25", Campo<ComboBox>(Pag, "CBConducProtect").Text);
         }
 
         /// <summary>

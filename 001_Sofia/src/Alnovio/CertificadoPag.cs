@@ -341,10 +341,11 @@ namespace Sofia
                     CBConducProtect.Items.Add("500");
                     CBConducProtect.Items.Add("630");
 
-                    // Clearing the items can drop the current selection, so the stored value is
-                    // put back here. CBConducProtect has no equivalent restore.
+                    // Clearing the items can drop the current selection, so the stored values are
+                    // put back here.
                     string value = CertificadoActual.AccesoCertificado.GetValorString("CbSeccIntalada");
                     CbSeccIntalada.Text = value;
+                    CBConducProtect.Text = CertificadoActual.AccesoCertificado.GetValorString("CBConducProtect");
                 }
 
                 if (uso == CertificadoBase.UsoInstalacion.Autoconsumo)
