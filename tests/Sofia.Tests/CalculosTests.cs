@@ -25,6 +25,7 @@ namespace Sofia.Tests
         /// <summary>
         /// Individual line, 400/230 V, 20 kW typed, 50 m, in tube: current and power, sections by
         /// current and by drop, real drop, maximum length and conduit; the log collects the factors.
+        /// Then 400 A single-phase, past the 240 mm² row of table B1.
         /// </summary>
         [Fact]
         public void DerivacionTrifasica()
@@ -50,6 +51,15 @@ namespace Sofia.Tests
                 Assert.Equal("55,43", T(f, "edLongMax"));
                 Assert.Equal("50", T(f, "tbDiametroTubo"));      // ITC-BT-15, 16 mm² three-phase
                 Assert.Contains("Factor corrección Aire: PVC 40º = 1", log.GetValue(null).ToString());
+
+                // Single-phase 230 V, 92 kW, in tube on a wall (table B1): 400 A needs a section
+                // past the 240 mm² row.
+                C<ComboBox>(f, "cbTensionLinea").SelectedIndex = 2;
+                C<ComboBox>(f, "CbPotencia").Text = "92";
+                C<ComboBox>(f, "cbTipoInstalacion").SelectedIndex = 2;
+                C<Button>(f, "BtCalcular").PerformClick();
+                Assert.Equal("400", T(f, "cbAmperaje"));
+                Assert.Equal("300", T(f, "tbSeccionIntensidad"));
                 f.Close();
             }
             log.SetValue(null, null);

@@ -739,9 +739,9 @@ namespace Sofia
         }
 
         /// <summary>
-        /// For copper with insulation index 0 or 1, the three-phase case replaces the section list
-        /// with a shorter one ending at "120". Beyond its last rated current the search moves to
-        /// parallel conductors.
+        /// For copper with insulation index 0 or 1, the single-phase case extends the section list
+        /// to "630" and the three-phase case replaces it with a shorter one ending at "120".
+        /// Beyond its last rated current the search moves to parallel conductors.
         /// </summary>
         private void STablaA52_1B1_40(double intensidad, double scdt)
         {
@@ -758,6 +758,11 @@ namespace Sofia
                 {
                     if (rbMonofasico.Checked)
                     {
+                        secciones = new string[19]
+                        {
+                            "1,5", "2,5", "4", "6", "10", "16", "25", "35", "50",
+                            "70", "95", "120", "150", "185", "240", "300", "400", "500", "630"
+                        };
                         valores = new double[19]
                         {
                             15.0, 21.0, 27.0, 36.0, 50.0, 66.0, 84.0, 109.0, 125.0, 160.0,
