@@ -58,6 +58,13 @@ namespace Sofia.Tests
             Assert.Equal("ABB S750", Campo<TextBox>(Otra, "edMarcaModelo").Text);
             Assert.Equal("10", Campo<ComboBox>(Otra, "CbPoderCorte").Text);
             Assert.Equal("1", Campo<TextBox>(Otra, "Entre15y43").Text);
+
+            // 10 kW falls under 15 kW, and stays there when the page is opened again.
+            Cert.AddValue(CertificadoBase.SeccionDatosTecnicos, "Datos", "CbPotencia", "10");
+            Abrir(new MTD3(Cert)).SaveData();
+            Otra = Abrir(new MTD3(Cert));
+            Assert.Equal("1", Campo<TextBox>(Otra, "Mem15kw").Text);
+            Assert.Equal("", Campo<TextBox>(Otra, "Entre15y43").Text);
         }
 
         [Fact]

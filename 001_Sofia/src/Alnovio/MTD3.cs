@@ -66,7 +66,7 @@ namespace Sofia
                     if (String.IsNullOrEmpty(this.Monofasicos.Text))
                     {
                         //Si no es trifasico le pongo un valor, para que si está deshabilitado en envíe algo.
-                        if (CertificadoActual.AccesoCertificado.Individual && CertificadoActual.Calculos.Trifasico())
+                        if (!CertificadoActual.AccesoCertificado.Individual || CertificadoActual.Calculos.Trifasico())
                             MontarTrifasica();
                         else
                             //Se pone como monofásico para que en caso de ser deshabilitado no de error en el XML
@@ -144,7 +144,7 @@ namespace Sofia
                     this.May43.Text = "1";
                     return;
                 }
-                else if (String.IsNullOrEmpty(Entre15y43.Text))
+                else if (Potencia > 15 && Potencia <= 43.65 && String.IsNullOrEmpty(Entre15y43.Text))
                 {
                     Limpiar();
                     this.Entre15y43.Text = "1";
