@@ -129,11 +129,11 @@ namespace Sofia
             // is returned as it is, because it would fail every comparison in the filter.
             if (!Double.IsNaN(Seccion) )
             {
-                 // If the computed section is above 630, no entry passes the filter and Min throws
-                 // InvalidOperationException. Infinity, which comes from a zero denominator,
-                 // throws the same way.
+                 // If the computed section is above 630, no entry passes the filter and the
+                 // computed value is returned unrounded. Infinity, which comes from a zero
+                 // denominator, is returned the same way.
                  Seccion = Enumerable.Cast<double>(Secciones)// Convierte la lista a Este Tipo
-                .Where(p => p >= Seccion).Min();     // y busca el mnimo por encima del parmetro
+                .Where(p => p >= Seccion).DefaultIfEmpty(Seccion).Min();     // y busca el mnimo por encima del parmetro
             }
 
 
