@@ -123,7 +123,7 @@ namespace Sofia
 
         private byte[] LeerCustomPdf(string PAthCustomPdf)
         {
-            using (System.IO.FileStream fs = System.IO.File.Open(PAthCustomPdf, System.IO.FileMode.Open))
+            using (System.IO.FileStream fs = System.IO.File.Open(PAthCustomPdf, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 byte[] byteArray = new byte[fs.Length];
                 fs.Read(byteArray, 0, (int)fs.Length);
@@ -622,7 +622,7 @@ namespace Sofia
             if (index == 1)
                 return new object[] { "3,98", "6,37", "7,97", "9,96", "12,75", "15,93", "19,92", "25,1", "31,87", "39,84", "49,8", "63,74", "79,67", "99,59", "119,51", "125,49", "199,19", "250,97" };
             if (index == 2)
-                return new object[] { "2,3", "3,68", "4,6", "5,75", "7,36", "9,2", "11,5", "14,49", "18,4", "23", "28,75", "36.8", "46", "57.5", "72,45", "92", "115", "144,9" };
+                return new object[] { "2,3", "3,68", "4,6", "5,75", "7,36", "9,2", "11,5", "14,49", "18,4", "23", "28,75", "36,8", "46", "57,5", "72,45", "92", "115", "144,9" };
             if (index == 3)
                 return new object[] { "6,93", "11,09", "13,86", "17,32", "22,17", "27,71", "34,64", "43,65", "55,43", "69,28", "86,6", "110,85", "138,56", "173,21", "218,24", "277,13", "346,41", "436,48" };
 
