@@ -111,9 +111,12 @@ namespace Sofia
                     this.OnSiguiente = new OnSiguienteClickHandle(this.Barra_OnSiguienteClick);
                     this.Barra.OnSiguienteClick += this.OnSiguiente;
                 }
-                this.DatosCalculos.Enabled = this.CertificadoActual.AccesoCertificado.GetValorString("TipoCertificado") == "Individual";
-                this.PrevCargas.Enabled = !this.DatosCalculos.Enabled;
-                this.BtCopiar.Visible = !this.CertificadoActual.AccesoCertificado.Individual;
+                if (this.CertificadoActual != null)
+                {
+                    this.DatosCalculos.Enabled = this.CertificadoActual.AccesoCertificado.GetValorString("TipoCertificado") == "Individual";
+                    this.PrevCargas.Enabled = !this.DatosCalculos.Enabled;
+                    this.BtCopiar.Visible = !this.CertificadoActual.AccesoCertificado.Individual;
+                }
                 // The two panels are mutually exclusive by enabled state, so exactly one of them
                 // is disposed here.
                 if (!this.DatosCalculos.Enabled)
@@ -216,7 +219,7 @@ namespace Sofia
                 this.labelAmpModif.Visible = lugarCertificado == CertificadoBase.LugarCertificado.Madrid;
                 this.labelPotOrig.Visible = lugarCertificado == CertificadoBase.LugarCertificado.Madrid;
                 this.InstProvincia.Enabled = lugarCertificado != CertificadoBase.LugarCertificado.Madrid;
-                if (lugarCertificado == CertificadoBase.LugarCertificado.Generico)
+                if (lugarCertificado == CertificadoBase.LugarCertificado.Madrid)
                 {
                     CertificadoBase.MotivoCertificado motivoCertificado = this.CertificadoActual.AccesoCertificado.Motivo();
                     this.InstProvincia.Text = "Madrid";
@@ -730,6 +733,7 @@ namespace Sofia
                         }
                     }
                 }
+                this.CbSeccIntalada.TextChanged += new EventHandler(this.CbSeccIntalada_TextChanged);
                 this.segComprobarValor = false;
             }
         }
