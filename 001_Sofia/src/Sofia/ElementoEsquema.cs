@@ -134,7 +134,7 @@ namespace Sofia
                 Valor += Elemento.ElementosDependientes.Count;
                 if (Elemento.ElementosDependientes.Count() > 0)
                 {
-                    Valor += ValorDerecha(Elemento.ElementosDependientes);
+                    Valor += Elemento.ValorDerecha(Elemento.ElementosDependientes);
                     Elemento.NivelIzquierda = Valor;
                     Elemento.Invalidate();
                 }
