@@ -71,7 +71,7 @@ namespace Sofia
 					{
 						if (i % 400000 == 0)
 						{
-							this.progressBar.Value = i;
+							this.progressBar.Value = this.progressBar.Minimum + (i / 400000) % (this.progressBar.Maximum - this.progressBar.Minimum + 1);
 							Application.DoEvents();
 						}
 					}
