@@ -168,11 +168,10 @@ public partial class FormTramitarTALRITEC : Form {
 		}
 
 		// Abrimos el enlace para confirmar el trámite
-		if (Process.Start(string.Format("{0}{1}?email={2}&order={3}", baseURL, submitService, HttpUtility.UrlEncode(email), HttpUtility.UrlEncode(response))) != null) {
+		Process.Start(string.Format("{0}{1}?email={2}&order={3}", baseURL, submitService, HttpUtility.UrlEncode(email), HttpUtility.UrlEncode(response)));
 
-			Cursor.Current = Cursors.Default;
-			MessageBox.Show(string.Format("Número de referencia: {0}\r\n\r\nSu petición ha sido enviada correctamente. Por favor, confirme la opción de pago en la pestaña del navegador que se acaba de abrir.", response), "Trámite enviado a Gestoría Ejemplo", MessageBoxButtons.OK, MessageBoxIcon.Information);
-		}
+		Cursor.Current = Cursors.Default;
+		MessageBox.Show(string.Format("Número de referencia: {0}\r\n\r\nSu petición ha sido enviada correctamente. Por favor, confirme la opción de pago en la pestaña del navegador que se acaba de abrir.", response), "Trámite enviado a Gestoría Ejemplo", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 		Cursor.Current = Cursors.Default;
 	}
