@@ -389,9 +389,9 @@ namespace Sofia
             //Magnetotermicos
             if (camposAImportar["Texto23"].Length > 0)
             {
-                // DatosEsquema/Amperaje already holds Texto177. When Texto23 is filled, this adds
-                // a second value under the same key instead of replacing it.
-                _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/Amperaje", camposAImportar["Texto23"]); //Amperio general magnetotermico
+                // DatosEsquema/Amperaje already holds Texto177. When Texto23 is filled, this
+                // replaces that value under the same key.
+                _reglasImportacion.Set(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/Amperaje", camposAImportar["Texto23"]); //Amperio general magnetotermico
             }
             _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/CbPorderCorte", camposAImportar["Texto24"]);
 
