@@ -24,8 +24,6 @@ namespace Sofia
 				(Grid.Columns[(int)ColCircuito.ColTension] as ComboBoxColumnEx).OnNeedData += new ComboBoxColumnEx.NeedData(this.Tension_OnNeedData);
 				(Grid.Columns[(int)ColCircuito.ColTipo] as ComboBoxColumnEx).OnNeedData += new ComboBoxColumnEx.NeedData(this.Tipo_OnNeedData);
 			}
-			this.tbSupAlmacenes.TextChanged += new EventHandler(this.CalcularPotenciaAlmacenes);
-			this.tbPotAlmacenes.TextChanged += new EventHandler(this.CalcularPotenciaAlmacenes);
 		}
 
 		/// <summary>

@@ -2585,6 +2585,7 @@
 				this.tbPotAlmacenes.Size = new System.Drawing.Size(73, 20);
 				this.tbPotAlmacenes.TabIndex = 27;
 				this.tbPotAlmacenes.XmlValue = "";
+				this.tbPotAlmacenes.TextChanged += new System.EventHandler(this.CalcularPotenciaAlmacenes);
 				// 
 				// tbSupAlmacenes
 				// 
@@ -2596,6 +2597,7 @@
 				this.tbSupAlmacenes.Size = new System.Drawing.Size(69, 20);
 				this.tbSupAlmacenes.TabIndex = 26;
 				this.tbSupAlmacenes.XmlValue = "";
+				this.tbSupAlmacenes.TextChanged += new System.EventHandler(this.CalcularPotenciaAlmacenes);
 				// 
 				// label13
 				// 
