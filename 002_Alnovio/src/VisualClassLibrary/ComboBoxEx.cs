@@ -284,7 +284,8 @@ namespace Sofia.VisualClassLibrary
         public override void Refresh()
         {
             base.Refresh();
-            PreparaCombo(this.ModoPropiedadValor);
+            if (this.ModoPropiedadValor)
+                PreparaCombo(this.ModoPropiedadValor);
         }
 
 
@@ -299,7 +300,7 @@ namespace Sofia.VisualClassLibrary
             {
                 // Si el idx es valido, devolvemos el valor interno
                 if (Idx >= 0 && Idx < this.Items.Count)                
-                    return this.Items[Idx].ToString();
+                    return this.GetItemText(this.Items[Idx]);
             }
 
             // An index out of range, such as -1, shows the current text.
