@@ -56,8 +56,9 @@ namespace Sofia.VisualClassLibrary
             }
 
             HelpNodo = CodigoXml.DocumentElement.SelectNodes("Help" + IDHelp + "/*");
-            // Throws if no such element has children, because SelectSingleNode then returns null.
-            HelpNodeAttrib = CodigoXml.DocumentElement.SelectSingleNode("Help" + IDHelp + "/*").Attributes;
+            // If no such element has children, SelectSingleNode returns null and the attributes are left null.
+            XmlNode PrimerNodo = CodigoXml.DocumentElement.SelectSingleNode("Help" + IDHelp + "/*");
+            HelpNodeAttrib = PrimerNodo != null ? PrimerNodo.Attributes : null;
         }
 
         /// <summary>
