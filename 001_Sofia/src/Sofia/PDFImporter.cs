@@ -249,8 +249,8 @@ namespace Sofia
             }
             _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/Amperaje", camposAImportar["IntIGA"]);
 
-            // AmperajeDif first takes the IGA rating. When IntDIF has a value, a second value is
-            // appended under the same key further down.
+            // AmperajeDif first takes the IGA rating. When IntDIF has a value, it replaces that
+            // value under the same key further down.
             _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/SeccioProtecciones/AmperajeDif", camposAImportar["IntIGA"]);
 
             _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/Longitud/edLongitud", camposAImportar["longitudDI"]);
@@ -286,7 +286,7 @@ namespace Sofia
 
             if (camposAImportar["IntDIF"].Length > 0)
             {
-                _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/SeccioProtecciones/AmperajeDif", camposAImportar["IntDIF"]);
+                _reglasImportacion.Set(CertificadoBase.SeccionDatosCalculos + "/SeccioProtecciones/AmperajeDif", camposAImportar["IntDIF"]);
             }
             _reglasImportacion.Add(CertificadoBase.SeccionDatosTecnicos + "/Caracteristicas/Superficie", camposAImportar["Superisntalacion"]);
             // Picas and mallas always get an explicit "S" or "N". CBPlacas gets a rule only when
@@ -434,11 +434,11 @@ namespace Sofia
             }
             // Receives monofasica, so it must run after the phase detection above.
             crearVivienda(_reglasImportacion, monofasica);
-            // When esqiga2 is present, its rating is appended to the Amperaje key that was already
-            // filled from IntIGA.
+            // When esqiga2 is present, its rating replaces the one the Amperaje key took from
+            // IntIGA.
             if (camposAImportar["esqiga2"].Length > 0) 
             {
-                _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/Amperaje", camposAImportar["esqiga2"]);
+                _reglasImportacion.Set(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/Amperaje", camposAImportar["esqiga2"]);
             }
 
             _reglasImportacion.Add(CertificadoBase.SeccionDatosCalculos + "/DatosEsquema/CbPorderCorte", camposAImportar["esqiga3"]);
