@@ -171,7 +171,7 @@ namespace Sofia.Tests
         public void TextBoxEx_ContenidoOk_SegunElTipo()
         {
             TextBoxEx ed = new TextBoxEx();
-            // As CertificadoPag.3.Designer.cs sets it.
+            // As CertificadoPag.DatosTecnicos.Designer.cs sets it.
             ((EditControlForSofia)ed).FieldType = DataType.Float;
             ed.XmlValue = "12,5";
             Assert.True(ed.ContenidoOk());
