@@ -15,23 +15,23 @@ namespace Sofia
             {
                 try
                 {
-                    double num = Utils.ConvertToDouble(this.SeccPorCaida.Text);
-                    double num2 = Utils.ConvertToDouble(this.SeccIntensidad.Text);
-                    double num3 = Utils.ConvertToDouble(this.CbSeccInstalada.Text, 0.0);
+                    double SecPorCaida = Utils.ConvertToDouble(this.SeccPorCaida.Text);
+                    double SecPorIntensidad = Utils.ConvertToDouble(this.SeccIntensidad.Text);
+                    double FSeccInstalada = Utils.ConvertToDouble(this.CbSeccInstalada.Text, 0.0);
                     // The larger of the voltage-drop and current sections sets the minimum, e.g.
                     // 16 and 25 give 25.
-                    double num4 = (num > num2) ? num : num2;
+                    double MayorSec = (SecPorCaida > SecPorIntensidad) ? SecPorCaida : SecPorIntensidad;
                     // With "forzar" checked, the user's installed section is kept unless the
                     // required section exceeds it; unchecked, the required section always replaces
                     // it.
-                    if (!this.CbForzar.Checked || num4 > num3)
+                    if (!this.CbForzar.Checked || MayorSec > FSeccInstalada)
                     {
                         // Matches only an item whose text equals the number's string in the
                         // current culture; with no match the selection stays as it is.
-                        int num5 = this.CbSeccInstalada.Items.IndexOf(num4.ToString());
-                        if (num5 != -1 && num5 != this.CbSeccInstalada.SelectedIndex)
+                        int idx = this.CbSeccInstalada.Items.IndexOf(MayorSec.ToString());
+                        if (idx != -1 && idx != this.CbSeccInstalada.SelectedIndex)
                         {
-                            this.CbSeccInstalada.SelectedIndex = num5;
+                            this.CbSeccInstalada.SelectedIndex = idx;
                         }
                     }
                 }
@@ -76,11 +76,11 @@ namespace Sofia
                         // Each run gets a timestamped header, because the file is appended to
                         // rather than overwritten and keeps earlier runs.
                         FormCalculos.Log.Insert(0, string.Format("\r\nINICIO:{0}\r\n", DateTime.Now.ToString()));
-                        string text = Path.GetTempPath() + "\\LogCalculo.txt";
-                        File.AppendAllText(text, FormCalculos.Log.ToString());
+                        string PathLog = Path.GetTempPath() + "\\LogCalculo.txt";
+                        File.AppendAllText(PathLog, FormCalculos.Log.ToString());
                         // Opens the log with whatever program the system associates with .txt
                         // files.
-                        Process.Start(text);
+                        Process.Start(PathLog);
                     }
                     FormCalculos.Log = null;
                     return;

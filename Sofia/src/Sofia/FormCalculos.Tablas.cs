@@ -19,36 +19,36 @@ namespace Sofia
         {
             // The larger of the two inputs is tested against every threshold, so either one alone
             // can push the result up a step.
-            double num = Math.Max(intensidad, scdt);
+            double mayor = Math.Max(intensidad, scdt);
             if (rbMonofasico.Checked)
             {
-                if (num < 110.0)
+                if (mayor < 110.0)
                 {
                     tbSeccionMinima.Text = "25";
                     lbMultiplicador.Text = "1x";
                 }
-                else if (num < 165.0)
+                else if (mayor < 165.0)
                 {
                     tbSeccionMinima.Text = "50";
                     lbMultiplicador.Text = "1x";
                 }
             }
-            else if (num < 100.0)
+            else if (mayor < 100.0)
             {
                 tbSeccionMinima.Text = "25";
                 lbMultiplicador.Text = "3x";
             }
-            else if (num < 150.0)
+            else if (mayor < 150.0)
             {
                 tbSeccionMinima.Text = "50";
                 lbMultiplicador.Text = "3x";
             }
-            else if (num < 320.0)
+            else if (mayor < 320.0)
             {
                 tbSeccionMinima.Text = "95";
                 lbMultiplicador.Text = "3x";
             }
-            else if (num < 350.0)
+            else if (mayor < 350.0)
             {
                 tbSeccionMinima.Text = "150";
                 lbMultiplicador.Text = "3x";
@@ -63,25 +63,25 @@ namespace Sofia
         /// </summary>
         private void STablaITC06_45(double intensidad, double scdt)
         {
-            double num = Math.Max(intensidad, scdt);
+            double mayor = Math.Max(intensidad, scdt);
             if (cbMaterial.Value == "Cu")
             {
                 if (cbTipoInstalacion.Value == "ITC06_A2")
                 {
                     if (rbMonofasico.Checked)
                     {
-                        if (num < 85.0)
+                        if (mayor < 85.0)
                         {
                             tbSeccionMinima.Text = "10";
                             lbMultiplicador.Text = "2x";
                         }
                     }
-                    else if (num < 72.0)
+                    else if (mayor < 72.0)
                     {
                         tbSeccionMinima.Text = "10";
                         lbMultiplicador.Text = "4x";
                     }
-                    else if (num < 95.0)
+                    else if (mayor < 95.0)
                     {
                         tbSeccionMinima.Text = "16";
                         lbMultiplicador.Text = "4x";
@@ -91,18 +91,18 @@ namespace Sofia
                 {
                     if (rbMonofasico.Checked)
                     {
-                        if (num < 77.0)
+                        if (mayor < 77.0)
                         {
                             tbSeccionMinima.Text = "10";
                             lbMultiplicador.Text = "2x";
                         }
                     }
-                    else if (num < 65.0)
+                    else if (mayor < 65.0)
                     {
                         tbSeccionMinima.Text = "10";
                         lbMultiplicador.Text = "4x";
                     }
-                    else if (num < 86.0)
+                    else if (mayor < 86.0)
                     {
                         tbSeccionMinima.Text = "16";
                         lbMultiplicador.Text = "4x";
@@ -113,33 +113,33 @@ namespace Sofia
             {
                 if (rbMonofasico.Checked)
                 {
-                    if (num < 81.0)
+                    if (mayor < 81.0)
                     {
                         tbSeccionMinima.Text = "16";
                         lbMultiplicador.Text = "2x";
                     }
-                    else if (num < 109.0)
+                    else if (mayor < 109.0)
                     {
                         tbSeccionMinima.Text = "25";
                         lbMultiplicador.Text = "2x";
                     }
                 }
-                else if (num < 72.0)
+                else if (mayor < 72.0)
                 {
                     tbSeccionMinima.Text = "16";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 97.0)
+                else if (mayor < 97.0)
                 {
                     tbSeccionMinima.Text = "25";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 144.0)
+                else if (mayor < 144.0)
                 {
                     tbSeccionMinima.Text = "50";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 223.0)
+                else if (mayor < 223.0)
                 {
                     tbSeccionMinima.Text = "95";
                     lbMultiplicador.Text = "3x";
@@ -147,7 +147,7 @@ namespace Sofia
                     // other outcome of this method leaves the neutral field as it was.
                     tbSeccionNeutro.Text = "50";
                 }
-                else if (num < 301.0)
+                else if (mayor < 301.0)
                 {
                     tbSeccionMinima.Text = "150";
                     lbMultiplicador.Text = "3x";
@@ -158,38 +158,38 @@ namespace Sofia
             {
                 if (rbMonofasico.Checked)
                 {
-                    if (num < 73.0)
+                    if (mayor < 73.0)
                     {
                         tbSeccionMinima.Text = "16";
                         lbMultiplicador.Text = "2x";
                     }
-                    else if (num < 101.0)
+                    else if (mayor < 101.0)
                     {
                         tbSeccionMinima.Text = "25";
                         lbMultiplicador.Text = "2x";
                     }
                 }
-                else if (num < 67.0)
+                else if (mayor < 67.0)
                 {
                     tbSeccionMinima.Text = "16";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 90.0)
+                else if (mayor < 90.0)
                 {
                     tbSeccionMinima.Text = "25";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 133.0)
+                else if (mayor < 133.0)
                 {
                     tbSeccionMinima.Text = "50";
                     lbMultiplicador.Text = "4x";
                 }
-                else if (num < 207.0)
+                else if (mayor < 207.0)
                 {
                     tbSeccionMinima.Text = "95";
                     lbMultiplicador.Text = "3x";
                 }
-                else if (num < 277.0)
+                else if (mayor < 277.0)
                 {
                     tbSeccionMinima.Text = "150";
                     lbMultiplicador.Text = "3x";
@@ -429,68 +429,68 @@ namespace Sofia
         /// </summary>
         private void establecerSeccion(double intensidad, double[] valores, string[] secciones, double scdt)
         {
-            int num = 0;
-            bool flag = false;
-            int num2 = 0;
-            double num3 = 0.0;
-            double num4 = 0.0;
+            int indice = 0;
+            bool encontrado = false;
+            int conductores = 0;
+            double valorPorConductor = 0.0;
+            double seccionTotalCDT = 0.0;
             // All three multiplier labels start hidden. They are shown below only when more than
             // one conductor is needed, so a single conductor never displays "1x".
             lbMultiplicador.Visible = false;
             lbMultiplicadorIntensidad.Visible = false;
             lbMultiplicadorCDT.Visible = false;
             // An infinite scdt skips the voltage-drop search. tbSeccionCDT and lbMultiplicadorCDT
-            // then keep whatever they showed before, and num4 stays 0, so the current result
-            // always wins the comparison below.
+            // then keep whatever they showed before, and seccionTotalCDT stays 0, so the current
+            // result always wins the comparison below.
             if (!double.IsInfinity(scdt))
             {
-                flag = false;
-                num2 = 1;
+                encontrado = false;
+                conductores = 1;
                 // Tries 1, 2, 3… conductors in parallel until scdt shared among them fits a listed
                 // section. Example with the copper list ending at "240": scdt = 300 does not fit
                 // one conductor (300 > 240). With two conductors, 150 fits "150", so the result is
-                // 2x150 and num4 = 300.
-                while (!flag)
+                // 2x150 and seccionTotalCDT = 300.
+                while (!encontrado)
                 {
-                    num = 0;
-                    num3 = scdt / (double)num2;
-                    while (num < secciones.Length && !flag)
+                    indice = 0;
+                    valorPorConductor = scdt / (double)conductores;
+                    while (indice < secciones.Length && !encontrado)
                     {
                         // A value equal to a listed section counts as fitting; only a strictly
                         // greater value moves on to the next size. The section strings use a
                         // decimal comma ("1,5", "2,5") and are turned into numbers through
                         // Utils.ConvertToDouble here and below, so their format has to stay
                         // readable by it.
-                        if (num3 > Utils.ConvertToDouble(secciones[num]))
+                        if (valorPorConductor > Utils.ConvertToDouble(secciones[indice]))
                         {
-                            num++;
+                            indice++;
                             continue;
                         }
 
-                        flag = true;
+                        encontrado = true;
                     }
 
-                    if (!flag)
+                    if (!encontrado)
                     {
-                        num2++;
+                        conductores++;
                     }
 
-                    if (num2 == 999)
+                    if (conductores == 999)
                     {
-                        flag = true;
+                        encontrado = true;
                     }
                 }
 
-                if (num2 > 1)
+                if (conductores > 1)
                 {
                     lbMultiplicadorCDT.Visible = true;
                 }
 
-                lbMultiplicadorCDT.Text = num2 + "x";
-                tbSeccionCDT.Text = secciones[num];
+                lbMultiplicadorCDT.Text = conductores + "x";
+                tbSeccionCDT.Text = secciones[indice];
                 // Total conductor area of the voltage-drop choice, which the current-based choice
                 // must exceed to replace it.
-                num4 = (double)num2 * Utils.ConvertToDouble(secciones[num]);
+                seccionTotalCDT = (double)conductores * Utils.ConvertToDouble(secciones[indice]);
             }
 
             // Same search, but the current per conductor is compared with the rated currents in
@@ -498,47 +498,47 @@ namespace Sofia
             // valores {35, 45, 62, 84} for {"4", "6", "10", "16"}: 70 A fits 84 on one conductor,
             // giving 1x16. 200 A needs three conductors, because 200/2 = 100 > 84 while 200/3 ≈
             // 66.7 fits 84, giving 3x16.
-            flag = false;
-            num2 = 1;
-            num3 = intensidad;
-            while (!flag)
+            encontrado = false;
+            conductores = 1;
+            valorPorConductor = intensidad;
+            while (!encontrado)
             {
-                num = 0;
-                num3 = intensidad / (double)num2;
-                while (num < valores.Length && !flag)
+                indice = 0;
+                valorPorConductor = intensidad / (double)conductores;
+                while (indice < valores.Length && !encontrado)
                 {
-                    if (num3 > valores[num])
+                    if (valorPorConductor > valores[indice])
                     {
-                        num++;
+                        indice++;
                         continue;
                     }
 
-                    flag = true;
+                    encontrado = true;
                 }
 
-                if (!flag)
+                if (!encontrado)
                 {
-                    num2++;
+                    conductores++;
                 }
 
-                if (num2 == 999)
+                if (conductores == 999)
                 {
-                    flag = true;
+                    encontrado = true;
                 }
             }
 
-            if (num2 > 1)
+            if (conductores > 1)
             {
                 lbMultiplicadorIntensidad.Visible = true;
             }
 
-            lbMultiplicadorIntensidad.Text = num2 + "x";
-            tbSeccionIntensidad.Text = secciones[num];
+            lbMultiplicadorIntensidad.Text = conductores + "x";
+            tbSeccionIntensidad.Text = secciones[indice];
 
             // This compares total areas, not single sections, so 3x16 (48) beats 1x35 (35). On a
             // tie the voltage-drop result is kept, because only a strictly larger current total
             // replaces it.
-            if ((double)num2 * Utils.ConvertToDouble(secciones[num]) > num4)
+            if ((double)conductores * Utils.ConvertToDouble(secciones[indice]) > seccionTotalCDT)
             {
                 tbSeccionMinima.Text = tbSeccionIntensidad.Text;
                 lbMultiplicador.Text = lbMultiplicadorIntensidad.Text;

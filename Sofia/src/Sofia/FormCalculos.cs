@@ -15,7 +15,7 @@ namespace Sofia
         {
             // The result starts at 1.0 and is multiplied by at most one table entry, so it is
             // either that entry or 1.0.
-            double num = 1.0;
+            double factor = 1.0;
             // The count is matched as exact text, so a value such as "05", or any count above
             // "20", hits no case and yields 1.0. A null string also matches no case.
             string value = this.cbNumeroCircuitos.Value;
@@ -38,26 +38,26 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 1.0;
+                            factor *= 1.0;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 1.0;
+                            factor *= 1.0;
                             break;
                         // This is the only code reduced with a single circuit. A lone circuit on
                         // 40-25_C_A3 gets 0.95, while every other listed code keeps 1.0.
                         case "40-25_C_A3":
-                            num *= 0.95;
+                            factor *= 0.95;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 1.0;
+                            factor *= 1.0;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 1.0;
+                            factor *= 1.0;
                             break;
                     }
                     break;
@@ -75,24 +75,24 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 0.85;
+                            factor *= 0.85;
                             break;
                         case "40-25_C_A3":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 0.9;
+                            factor *= 0.9;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 0.85;
+                            factor *= 0.85;
                             break;
                     }
                     break;
@@ -110,24 +110,24 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                         case "40-25_C_A3":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                     }
                     break;
@@ -145,24 +145,24 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.65;
+                            factor *= 0.65;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 0.75;
+                            factor *= 0.75;
                             break;
                         case "40-25_C_A3":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 0.75;
+                            factor *= 0.75;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                     }
                     break;
@@ -183,24 +183,24 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.55;
+                            factor *= 0.55;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_C_A3":
-                            num *= 0.65;
+                            factor *= 0.65;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 0.75;
+                            factor *= 0.75;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                     }
                     break;
@@ -220,24 +220,24 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.5;
+                            factor *= 0.5;
                             break;
                         case "40-25_C_T5":
                         case "40-25_C_A2":
                         case "40-25_C_A4":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_C_A3":
-                            num *= 0.6;
+                            factor *= 0.6;
                             break;
                         case "40-25_E_T6":
                         case "40-25_E_A5":
-                            num *= 0.7;
+                            factor *= 0.7;
                             break;
                         case "40-25_E_T7":
                         case "40-25_E_A6":
                         case "40-25_E_A9":
-                            num *= 0.8;
+                            factor *= 0.8;
                             break;
                     }
                     break;
@@ -259,7 +259,7 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.45;
+                            factor *= 0.45;
                             break;
                     }
                     break;
@@ -280,7 +280,7 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.4;
+                            factor *= 0.4;
                             break;
                     }
                     break;
@@ -302,12 +302,12 @@ namespace Sofia
                         case "40-25_C_A1":
                         case "40-25_C_A7":
                         case "40-25_C_A8":
-                            num *= 0.4;
+                            factor *= 0.4;
                             break;
                     }
                     break;
             }
-            return num;
+            return factor;
         }
 
         /// <summary>
@@ -316,22 +316,22 @@ namespace Sofia
         /// </summary>
         private double FCTabla6()
         {
-            double num = 1.0;
+            double factor = 1.0;
             switch (this.cbNumeroCircuitos.Value)
             {
                 case "1":
                     break;
                 case "2":
-                    num *= 0.89;
+                    factor *= 0.89;
                     break;
                 case "3":
-                    num *= 0.8;
+                    factor *= 0.8;
                     break;
                 default:
-                    num *= 0.75;
+                    factor *= 0.75;
                     break;
             }
-            return num;
+            return factor;
         }
 
         /// <summary>
@@ -341,44 +341,44 @@ namespace Sofia
         /// </summary>
         private double FCTabla7()
         {
-            double num = 1.0;
+            double factor = 1.0;
             switch (this.cbTemperatura.Value)
             {
                 case "10":
-                    num *= 1.26;
+                    factor *= 1.26;
                     break;
                 case "15":
-                    num *= 1.22;
+                    factor *= 1.22;
                     break;
                 case "20":
-                    num *= 1.18;
+                    factor *= 1.18;
                     break;
                 case "25":
-                    num *= 1.14;
+                    factor *= 1.14;
                     break;
                 case "30":
-                    num *= 1.1;
+                    factor *= 1.1;
                     break;
                 case "35":
-                    num *= 1.05;
+                    factor *= 1.05;
                     break;
                 case "40":
-                    num *= 1.0;
+                    factor *= 1.0;
                     break;
                 case "45":
-                    num *= 0.95;
+                    factor *= 0.95;
                     break;
                 case "50":
-                    num *= 0.9;
+                    factor *= 0.9;
                     break;
                 case "55":
-                    num *= 0.84;
+                    factor *= 0.84;
                     break;
                 case "60":
-                    num *= 0.77;
+                    factor *= 0.77;
                     break;
             }
-            return num;
+            return factor;
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace Sofia
         /// </summary>
         private double FCTemperaturaAire()
         {
-            double num = 1.0;
+            double factor = 1.0;
             // The position of each material in the insulation list decides which table applies, so
             // reordering its items changes the factors.
             if (this.cbMaterialAislamiento.SelectedIndex == 0 || this.cbMaterialAislamiento.SelectedIndex == 1)
@@ -397,37 +397,37 @@ namespace Sofia
                 switch (this.cbTemperatura.Value)
                 {
                     case "10":
-                        num *= 1.41;
+                        factor *= 1.41;
                         break;
                     case "15":
-                        num *= 1.34;
+                        factor *= 1.34;
                         break;
                     case "20":
-                        num *= 1.29;
+                        factor *= 1.29;
                         break;
                     case "25":
-                        num *= 1.22;
+                        factor *= 1.22;
                         break;
                     case "30":
-                        num *= 1.15;
+                        factor *= 1.15;
                         break;
                     case "35":
-                        num *= 1.08;
+                        factor *= 1.08;
                         break;
                     case "40":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "45":
-                        num *= 0.91;
+                        factor *= 0.91;
                         break;
                     case "50":
-                        num *= 0.82;
+                        factor *= 0.82;
                         break;
                     case "55":
-                        num *= 0.7;
+                        factor *= 0.7;
                         break;
                     case "60":
-                        num *= 0.57;
+                        factor *= 0.57;
                         break;
                 }
             }
@@ -436,41 +436,41 @@ namespace Sofia
                 switch (this.cbTemperatura.Value)
                 {
                     case "10":
-                        num *= 1.26;
+                        factor *= 1.26;
                         break;
                     case "15":
-                        num *= 1.23;
+                        factor *= 1.23;
                         break;
                     case "20":
-                        num *= 1.19;
+                        factor *= 1.19;
                         break;
                     case "25":
-                        num *= 1.14;
+                        factor *= 1.14;
                         break;
                     case "30":
-                        num *= 1.1;
+                        factor *= 1.1;
                         break;
                     case "35":
-                        num *= 1.05;
+                        factor *= 1.05;
                         break;
                     case "40":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "45":
-                        num *= 0.96;
+                        factor *= 0.96;
                         break;
                     case "50":
-                        num *= 0.9;
+                        factor *= 0.9;
                         break;
                     case "55":
-                        num *= 0.83;
+                        factor *= 0.83;
                         break;
                     case "60":
-                        num *= 0.78;
+                        factor *= 0.78;
                         break;
                 }
             }
-            return num;
+            return factor;
         }
 
         /// <summary>
@@ -481,43 +481,43 @@ namespace Sofia
         /// </summary>
         private double FCTablaTemperaturaTerreno()
         {
-            double num = 1.0;
+            double factor = 1.0;
             if (this.cbMaterialAislamiento.SelectedIndex == 0 || this.cbMaterialAislamiento.SelectedIndex == 1)
             {
                 switch (this.cbTemperatura.Value)
                 {
                     case "10":
-                        num *= 1.16;
+                        factor *= 1.16;
                         break;
                     case "15":
-                        num *= 1.11;
+                        factor *= 1.11;
                         break;
                     case "20":
-                        num *= 1.06;
+                        factor *= 1.06;
                         break;
                     case "25":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "30":
-                        num *= 0.94;
+                        factor *= 0.94;
                         break;
                     case "35":
-                        num *= 0.88;
+                        factor *= 0.88;
                         break;
                     case "40":
-                        num *= 0.81;
+                        factor *= 0.81;
                         break;
                     case "45":
-                        num *= 0.75;
+                        factor *= 0.75;
                         break;
                     case "50":
-                        num *= 0.66;
+                        factor *= 0.66;
                         break;
                     case "55":
-                        num *= 0.58;
+                        factor *= 0.58;
                         break;
                     case "60":
-                        num *= 0.47;
+                        factor *= 0.47;
                         break;
                 }
             }
@@ -526,55 +526,55 @@ namespace Sofia
                 switch (this.cbTemperatura.Value)
                 {
                     case "10":
-                        num *= 1.11;
+                        factor *= 1.11;
                         break;
                     case "15":
-                        num *= 1.08;
+                        factor *= 1.08;
                         break;
                     case "20":
-                        num *= 1.05;
+                        factor *= 1.05;
                         break;
                     case "25":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "30":
-                        num *= 0.97;
+                        factor *= 0.97;
                         break;
                     case "35":
-                        num *= 0.93;
+                        factor *= 0.93;
                         break;
                     case "40":
-                        num *= 0.86;
+                        factor *= 0.86;
                         break;
                     case "45":
-                        num *= 0.83;
+                        factor *= 0.83;
                         break;
                     case "50":
-                        num *= 0.79;
+                        factor *= 0.79;
                         break;
                     case "55":
-                        num *= 0.74;
+                        factor *= 0.74;
                         break;
                     case "60":
-                        num *= 0.68;
+                        factor *= 0.68;
                         break;
                     // Temperatures from 65 to 80 are listed only for indices 2 and 3. With index 0
                     // or 1 they match no case and return 1.0.
                     case "65":
-                        num *= 0.62;
+                        factor *= 0.62;
                         break;
                     case "70":
-                        num *= 0.55;
+                        factor *= 0.55;
                         break;
                     case "75":
-                        num *= 0.48;
+                        factor *= 0.48;
                         break;
                     case "80":
-                        num *= 0.39;
+                        factor *= 0.39;
                         break;
                 }
             }
-            return num;
+            return factor;
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ namespace Sofia
         /// </summary>
         private double FCTablaResistividadTerreno()
         {
-            double num = 1.0;
+            double factor = 1.0;
             if (this.cbTipoInstalacion.Value == "40-25_D_E2")
             {
                 switch (this.cbResistividadTerreno.Value)
@@ -593,25 +593,25 @@ namespace Sofia
                     // Resistivity values are matched as text with a comma as the decimal
                     // separator. "0.5" or "2,50" matches no case and leaves 1.0.
                     case "0,5":
-                        num *= 1.28;
+                        factor *= 1.28;
                         break;
                     case "0,7":
-                        num *= 1.2;
+                        factor *= 1.2;
                         break;
                     case "1":
-                        num *= 1.18;
+                        factor *= 1.18;
                         break;
                     case "1,5":
-                        num *= 1.1;
+                        factor *= 1.1;
                         break;
                     case "2":
-                        num *= 1.05;
+                        factor *= 1.05;
                         break;
                     case "2,5":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "3":
-                        num *= 0.96;
+                        factor *= 0.96;
                         break;
                 }
             }
@@ -625,29 +625,29 @@ namespace Sofia
                     // to 0.9 against 1.28 down to 0.96. The same resistivity therefore moves the
                     // result further for this code.
                     case "0,5":
-                        num *= 1.88;
+                        factor *= 1.88;
                         break;
                     case "0,7":
-                        num *= 1.62;
+                        factor *= 1.62;
                         break;
                     case "1":
-                        num *= 1.5;
+                        factor *= 1.5;
                         break;
                     case "1,5":
-                        num *= 1.28;
+                        factor *= 1.28;
                         break;
                     case "2":
-                        num *= 1.12;
+                        factor *= 1.12;
                         break;
                     case "2,5":
-                        num *= 1.0;
+                        factor *= 1.0;
                         break;
                     case "3":
-                        num *= 0.9;
+                        factor *= 0.9;
                         break;
                 }
             }
-            return num;
+            return factor;
         }
     }
 }

@@ -34,13 +34,13 @@ namespace Sofia
 			Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			bool flag;
-			// flag is true only if this process created the mutex, which it then owns.
-			var mut = new Mutex(true, "Sofia_Startup", out flag);
+			bool primeraInstancia;
+			// primeraInstancia is true only if this process created the mutex, which it then owns.
+			var mut = new Mutex(true, "Sofia_Startup", out primeraInstancia);
 			try
 			{
-			// Only the no-argument path checks flag; with arguments a window opens even when
-			// another instance holds the mutex.
+			// Only the no-argument path checks primeraInstancia; with arguments a window opens even
+			// when another instance holds the mutex.
 			if (args.Length >= 1 && args[0] == "/CALC")
 			{
 				Application.Run(new FormCalculos());
@@ -72,7 +72,7 @@ namespace Sofia
 						}
 				}
 			}
-			else if (flag)
+			else if (primeraInstancia)
 			{
 				Application.Run(new FormPrincipal(mut));
 			}
