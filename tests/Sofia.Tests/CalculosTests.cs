@@ -128,7 +128,9 @@ namespace Sofia.Tests
 
         /// <summary>
         /// Ampacities from the C4025 table: method D, PVC, three loaded conductors, copper 10 mm²,
-        /// and method C, XLPE, two loaded conductors, aluminium 16 mm².
+        /// and method C, XLPE, two loaded conductors, aluminium 16 mm². Then the window's tables C
+        /// (Z1, 160 A three-phase: 95 mm² carries 188 A) and G (XLPE at 45 ºC, 520,83 A: 185 mm²
+        /// carries 550,5 A), and the certificate's aluminium PVC table B2 (50 A three-phase: 25 mm²).
         /// </summary>
         [Fact]
         public void IntensidadesAdmisibles()
@@ -136,6 +138,32 @@ namespace Sofia.Tests
             var c = new C4025();
             Assert.Equal(47.5, c.GetValores("D", "PVC", true, false, true)[4]);
             Assert.Equal(76.0, c.GetValores("C", "XLPE", false, false, false)[5]);
+            Assert.Equal(25, new CalculosSofia(null).GetCalculoSeccionPorIntensidad(true, "T.P.", false, 50, false, true, true));
+
+            using (var f = new FormCalculos())
+            {
+                f.Show();
+                C<ComboBox>(f, "cbTensionLinea").SelectedIndex = 3;
+                C<TextBox>(f, "tbLongitud").Text = "5";
+                C<ComboBox>(f, "cbTipoInstalacion").SelectedIndex = 4;      // 40-25_C_T5, en bandeja no perforada
+                C<ComboBox>(f, "CbPotencia").Text = "100";
+                C<Button>(f, "BtCalcular").PerformClick();
+                Assert.Equal("160", T(f, "cbAmperaje"));
+                Assert.Equal("95", T(f, "tbSeccionIntensidad"));
+                Assert.Equal("95", T(f, "SeccIntensidad"));
+
+                C<RadioButton>(f, "rbAereo").Checked = true;
+                var tipo = C<ComboBox>(f, "cbTipoInstalacion");
+                tipo.SelectedIndex = tipo.Items.Count - 1;                    // 40-25_G_A9, sobre aisladores
+                C<ComboBox>(f, "cbMaterialAislamiento").SelectedIndex = 2;
+                C<ComboBox>(f, "cbTemperatura").Text = "45";
+                C<ComboBox>(f, "CbPotencia").Text = "300";
+                C<Button>(f, "BtCalcular").PerformClick();
+                Assert.Equal("520,83", T(f, "tbIntensidadFactorizada"));
+                Assert.Equal("185", T(f, "tbSeccionIntensidad"));
+                Assert.Equal("185", T(f, "SeccIntensidad"));
+                f.Close();
+            }
         }
     }
 }

@@ -921,7 +921,7 @@ namespace Sofia
             if (TablaCalc == Tabla.B1 && Tension == 2) { Valores = new double[] { 18.5, 25, 32, 44,60, 79,97, 118, 150, 181, 210};}
             else if (TablaCalc == Tabla.B1 && Tension == 3) { Valores = new double[] { 16.5, 22, 28, 39, 53, 70, 86, 104, 133, 161, 186 }; }
             else if (TablaCalc == Tabla.B2 && Tension == 2) { Valores = new double[] { 17.5, 24, 30, 41, 54, 71, 86, 104, 131, 157, 181 }; }
-            else if (TablaCalc == Tabla.B2 && Tension == 3) { Valores = new double[] { 15.5, 24, 30, 41, 54, 71, 86, 104, 131, 157, 181 }; }
+            else if (TablaCalc == Tabla.B2 && Tension == 3) { Valores = new double[] { 15.5, 21, 27, 36, 48, 62, 77, 92, 116, 139, 160 }; }
             else if (TablaCalc == Tabla.C && Tension == 2) { Valores = new double[] { 21, 28, 36, 49, 66, 83, 103, 125, 160, 195, 226, 261, 298, 352,406}; }
             else if (TablaCalc == Tabla.C && Tension == 3) { Valores = new double[] { 18.5, 25, 32, 44, 59, 73, 90, 110, 140, 170, 197, 227, 259, 305, 351 }; }
             else if (TablaCalc == Tabla.D && Tension == 2) { Valores = new double[] { 22, 29, 36, 48, 62, 80, 96, 113, 140, 166, 189, 213, 240, 277, 313,}; }
