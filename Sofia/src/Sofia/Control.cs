@@ -50,7 +50,7 @@ namespace Sofia
         /// </summary>
         private static Stream GetFileHttpAndDefaultDecode(string FileGet)
         {
-            var FileWeb = new Uri("http://updates.example/sofia/download/" + FileGet);
+            var FileWeb = new Uri("https://updates.example/sofia/download/" + FileGet);
             return SofiaUpLoadManager.Codificar.Decode(GetFileHttp(FileWeb));
         }
 
